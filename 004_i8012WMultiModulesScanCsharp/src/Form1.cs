@@ -595,10 +595,10 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                     // Thread_flag must be true before Start, or the worker's first check fails and
                     // it exits at once.
                     Thread_flag[i] = true;
-                    Threads[i].Start();
-                    // 1 marks the slot as running for the polling loop below. Only the worker
-                    // changes it afterwards.
+                    // 1 marks the slot as running for the polling loop below. It is set before
+                    // the worker starts, as only the worker changes it afterwards.
                     threadstatusarr[i] = 1;
+                    Threads[i].Start();
 
                     // temp is a bitmask of the slots that were started. Slots 0 and 2 give 0b101 =
                     // 5. The polling loop below clears a bit once that slot's worker reports a
