@@ -1,3 +1,4 @@
+using System.Linq;
 using i8012W_Calibrate_AI;
 using Xunit;
 
@@ -114,8 +115,10 @@ namespace i8012W.Tests
             FormDriver.Backplane("4 9");
             using (var ui = new FormDriver(new Form1()))
             {
+                // Slot 0 stays in use after the module there is not found.
+                ui.Pick("Slot_Index_cob", 0);
                 ui.Click("Save_btn");
-                Assert.Equal("Save failed!!", ui.Messages[1]);
+                Assert.Equal("Save failed!!", ui.Messages.Last());
             }
         }
 

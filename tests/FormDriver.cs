@@ -17,7 +17,6 @@ namespace i8012W.Tests
     {
         public readonly Form Form;
         public readonly List<string> Messages = new List<string>();
-        public string Answer = "Yes";
         readonly Queue<Action> later = new Queue<Action>();
         readonly Timer timer = new Timer { Interval = 50 };
 
@@ -38,7 +37,7 @@ namespace i8012W.Tests
             Environment.SetEnvironmentVariable("I8012W_BACKPLANE", path);
         }
 
-        /// <summary>What the stand-in module gives for an input: calibrated count and volts at factory gain/offset.</summary>
+        /// <summary>What a module at factory gain and offset gives for an input: its count and volts.</summary>
         public static short Count(double volts, double fullScale)
         {
             return (short)Math.Max(-32768, Math.Min(32767, Math.Round(volts / fullScale * 32767, MidpointRounding.AwayFromZero)));
@@ -97,7 +96,7 @@ namespace i8012W.Tests
             {
                 Messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
                 List<Button> buttons = box.Controls.OfType<Button>().ToList();
-                (buttons.FirstOrDefault(b => b.Text.Replace("&", "") == Answer) ?? buttons[0]).PerformClick();
+                (buttons.FirstOrDefault(b => b.Text.Replace("&", "") == "Yes") ?? buttons[0]).PerformClick();
                 return;
             }
             if (later.Count > 0)

@@ -25,11 +25,11 @@ namespace i8012W.Tests
             return ui;
         }
 
-        // Trig-Output pin of slot 0 at 1000 Hz, Set, Start, 2051 samples (293 scans) a slot: more
-        // than the 2048 one read gives, so each reader appends a second read.
-        static FormDriver Scanned()
+        // Trig-Output pin of slot 0 at 1000 Hz, Set, Start. 2051 samples (293 scans) a slot are
+        // more than the 2048 one read gives, so each reader appends a second read.
+        static FormDriver Scanned(string target)
         {
-            var ui = Configured("2051");
+            var ui = Configured(target);
             ui.Pick("Source_cbo", 0);
             ui.Pick("Master_cbo", 0);
             ui.Type("Sample_Rate_txt", "1000");
@@ -148,7 +148,7 @@ namespace i8012W.Tests
         [Fact]
         public void StartReadsEverySlotInItsOwnThreadAndListsTheRows()
         {
-            using (var ui = Scanned())
+            using (var ui = Scanned("2051"))
             {
                 Assert.Equal(new[] { "Scan Finished" }, ui.Items("Description_list"));
                 var rows = ui.Items("Data_list");
@@ -182,7 +182,7 @@ namespace i8012W.Tests
         [Fact]
         public void SaveWritesEverySlotInHexThenFloatBesideTheExe()
         {
-            using (var ui = Scanned())
+            using (var ui = Scanned("2051"))
             {
                 string[] lines = ui.Saved();
 
@@ -197,7 +197,7 @@ namespace i8012W.Tests
         [Fact]
         public void ClearEmptiesTheLists()
         {
-            using (var ui = Scanned())
+            using (var ui = Scanned("14"))
             {
                 ui.Click("Clear_Data_btn");
                 ui.Click("Clear_Desc_btn");
