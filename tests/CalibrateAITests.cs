@@ -19,14 +19,15 @@ namespace i8012W.Tests
             return ui;
         }
 
-        // The two calibration points: the meter reads 9.5 V, then -9.5 V, while the module sees +/-9 V.
+        // The two calibration points: the meter reads 9.5 V, then -8.5 V, while the module sees +/-9 V:
+        // a gain of 9 / Measured and an offset of 0.5 V, in counts of the +/- 10 V range.
         static FormDriver Calibrated(int slot)
         {
             var ui = Start(slot);
             ui.Type("x0_txt", "9.5");
             ui.Click("Read_P_btn");
             FormDriver.Backplane(slot + " -9");
-            ui.Type("x1_txt", "-9.5");
+            ui.Type("x1_txt", "-8.5");
             ui.Click("Read_N_btn");
             return ui;
         }
@@ -81,8 +82,8 @@ namespace i8012W.Tests
             using (var ui = Calibrated(3))
             {
                 Assert.Equal(-Measured, double.Parse(ui.Text("y1_txt")), 4);
-                Assert.InRange(int.Parse(ui.Text("N_G_txt")), 19 / (2 * Measured) * 32768 - 1, 19 / (2 * Measured) * 32768 + 1);
-                Assert.Equal("0", ui.Text("N_O_txt"));
+                Assert.InRange(int.Parse(ui.Text("N_G_txt")), 9 / Measured * 32768 - 1, 9 / Measured * 32768 + 1);
+                Assert.Equal(((int)(0.5 / 10 * 32767 + 0.5)).ToString(), ui.Text("N_O_txt"));
             }
         }
 
@@ -92,7 +93,7 @@ namespace i8012W.Tests
             using (var ui = Calibrated(3))
             {
                 ui.Click("Test_btn");
-                Assert.Equal(-9.5, double.Parse(ui.Text("N_txt")), 3);
+                Assert.Equal(-8.5, double.Parse(ui.Text("N_txt")), 3);
                 Assert.Equal(-Measured, double.Parse(ui.Text("O_txt")), 4);
             }
         }
@@ -128,7 +129,7 @@ namespace i8012W.Tests
             using (var ui = Calibrated(3))
             {
                 ui.Click("Save_btn");
-                Assert.NotEqual("32768", ui.Text("U_G0_lab"));
+                Assert.NotEqual("0", ui.Text("U_O0_lab"));
                 ui.Messages.Clear();
 
                 ui.Click("Restore_btn");
@@ -137,6 +138,8 @@ namespace i8012W.Tests
                 Assert.Equal("0", ui.Text("U_O0_lab"));
                 Assert.Equal("32768", ui.Text("O_G_txt"));
             }
+            // A slot without a module: the reset fails and says so.
+            Assert.NotEqual(0, new pac_i8012W_Cal().RecoverDefaultSetting(0));
         }
     }
 }

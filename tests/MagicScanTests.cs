@@ -13,17 +13,20 @@ namespace i8012W.Tests
             return new FormDriver(new Form1());
         }
 
-        // Slot 1, +/- 5V, 3 channels, internal trigger at 1000 Hz, 10 samples.
-        static FormDriver Scanned()
+        // Slot 1, +/- 5V, 3 channels (by default), internal trigger at 1000 Hz, 10 samples (by
+        // default); whileListing runs while Start lists the rows.
+        static FormDriver Scanned(int chcnt = 2, string target = "10", System.Action<FormDriver> whileListing = null)
         {
             var ui = Start();
             ui.Pick("Slot_cbo", 1);
             ui.Pick("Range_cbo", 0);
-            ui.Pick("ChCnt_cbo", 2);
+            ui.Pick("ChCnt_cbo", chcnt);
             ui.Pick("Trig_cbo", 0);
             ui.Type("Sample_Rate_txt", "1000");
             ui.Click("Set_btn");
-            ui.Type("Target_Count_txt", "10");
+            ui.Type("Target_Count_txt", target);
+            if (whileListing != null)
+                ui.Later(() => whileListing(ui));
             ui.Click("Start_btn");
             return ui;
         }
@@ -90,6 +93,47 @@ namespace i8012W.Tests
         }
 
         [Fact]
+        public void SetAndStartRefuseWhatCannotBeScanned()
+        {
+            // Slot 7 is configured by no test.
+            FormDriver.Backplane("7 1 2");
+            using (var ui = new FormDriver(new Form1()))
+            {
+                ui.Pick("Slot_cbo", 7);
+                ui.Pick("Range_cbo", 0);
+                ui.Pick("Trig_cbo", 0);
+                ui.Type("Sample_Rate_txt", "");
+                ui.Click("Set_btn");
+                ui.Type("Sample_Rate_txt", "1000");
+                ui.Click("Set_btn");
+                Assert.Equal("Target Count : 1 ~ 10000", ui.Items("Description_list").Last());
+                ui.Type("Target_Count_txt", "10");
+                ui.Click("Start_btn");
+                ui.Pick("ChCnt_cbo", 1);
+                ui.Click("Start_btn");
+                ui.Type("Target_Count_txt", "ten");
+                ui.Click("Start_btn");
+
+                Assert.Equal(new[] { "Please input Sample Rate 20 ~ 200000 Hz",
+                    "Set failed! Please check range, channel count, trig mode and sample rate.",
+                    "Please select Channel Count", "Read FIFO failed! Please check the settings and try again.",
+                    "Please input Target Count 1 ~ 10000" }, ui.Messages);
+                Assert.Empty(ui.Items("Data_list"));
+            }
+        }
+
+        [Fact]
+        public void StartIsRefusedWhileTheRowsAreListed()
+        {
+            using (var ui = Scanned(0, "1000", u => { u.Type("Target_Count_txt", "2"); u.Click("Start_btn"); }))
+            {
+                var rows = ui.Items("Data_list");
+                Assert.Equal(1000, rows.Count);
+                Assert.Equal("[999] CH_0 " + Hex(1, 5) + " " + Float(1, 5), rows.Last());
+            }
+        }
+
+        [Fact]
         public void StartListsTheBlockRowByRow()
         {
             using (var ui = Scanned())
@@ -107,6 +151,8 @@ namespace i8012W.Tests
         {
             using (var ui = Scanned())
             {
+                // The rows saved are those listed, whatever channel count is picked since.
+                ui.Pick("ChCnt_cbo", 7);
                 string[] lines = ui.Saved();
 
                 string hex = Hex(1, 5) + ", " + Hex(-2, 5) + ", " + Hex(3, 5);

@@ -161,6 +161,26 @@ namespace i8012W.Tests
         }
 
         [Fact]
+        public void SetAndStartAskForTheSettingsTheyNeed()
+        {
+            using (var ui = Start())
+            {
+                ui.Click("En5_ckb");
+                ui.Type("Target5_txt", "10");
+                ui.Click("Start_btn");
+                ui.Pick("ChCnt5_cbo", 0);
+                ui.Type("Target5_txt", "");
+                ui.Click("Start_btn");
+                ui.Type("Sample_Rate_txt", "");
+                ui.Click("Set_btn");
+
+                Assert.Equal(new[] { "Please set channel count and target count for slot 5",
+                    "Please set channel count and target count for slot 5", "Please input sample rate between 20~200K Hz" }, ui.Messages);
+                Assert.Empty(ui.Items("Data_list"));
+            }
+        }
+
+        [Fact]
         public void StopEndsAScanThatNeverFinishes()
         {
             // Slot 6 is set up by no test, so its scan cannot start and its reader waits.

@@ -7,15 +7,15 @@ namespace i8012W_Basic_Csharp
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Set from Slot_cbo before Init is tried, so it keeps the chosen index even when Init
-        /// fails.
+        /// Changes only when Init succeeds on the slot picked in Slot_cbo. After a failure, the
+        /// previous slot stays in use.
         /// </summary>
         short slot = 0;
         short FarmVer = 0;
         short LibVer = 0;
         string LibDate = "";
         /// <summary>
-        /// Stays -1 until a range is picked; ReadGainOffset and ReadAI receive it as it stands.
+        /// Stays -1 until a range is picked; Read AI asks for one until then.
         /// </summary>
         short range = (-1);
 
@@ -73,6 +73,7 @@ namespace i8012W_Basic_Csharp
             int res = 0;
             short i = 0;
             string FindMSg = "";
+            short last_slot = slot;
 
             slot = ((short)(Slot_cbo.SelectedIndex));
 
@@ -98,6 +99,7 @@ namespace i8012W_Basic_Csharp
                 // 7 answered.
                 if (slot == 8)
                 {
+                    slot = last_slot;
                     MessageBox.Show("Cmt not find Module");
                     return;
                 }
@@ -108,6 +110,7 @@ namespace i8012W_Basic_Csharp
                 res = (int)pac8012W.Init(slot);
                 if (res != 0)
                 {
+                    slot = last_slot;
                     MessageBox.Show("Cmt not find Module");
                     return;
                 }
@@ -188,6 +191,12 @@ namespace i8012W_Basic_Csharp
             AI_txt[5] = AI5_txt;
             AI_txt[6] = AI6_txt;
             AI_txt[7] = AI7_txt;
+
+            if (range == -1)
+            {
+                MessageBox.Show("Please select range first");
+                return;
+            }
 
             //Read all channel analog input
             for (i = 0; i < 8; i++)

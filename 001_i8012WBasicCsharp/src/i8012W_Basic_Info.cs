@@ -8,7 +8,7 @@ namespace i8012W_Basic_Csharp
     {
         string LibDate = "";
         /// <summary>
-        /// Stays -1 until a range is picked.
+        /// Stays -1 until a range is picked; Read AI asks for one until then.
         /// </summary>
         short range = -1;
         String[] RangeStr = new String[2];
@@ -56,7 +56,8 @@ namespace i8012W_Basic_Csharp
         }
 
         /// <summary>
-        /// The slot selected or found here is shared with the range and read handlers.
+        /// The slot selected or found here is shared with the range and read handlers. It changes
+        /// only when Init succeeds; after a failure the previous slot stays in use.
         /// </summary>
         short slot;
         short FarmVer, LibVer;
@@ -67,6 +68,7 @@ namespace i8012W_Basic_Csharp
             int ret = 0;
             short i=0;         
             string s;
+            short last_slot = slot;
             slot = (short)Slot_cbo.SelectedIndex;
 
             // Index 8 is the "Auto Search" entry. It probes slots 0 to 7 in order, and the first
@@ -88,6 +90,7 @@ namespace i8012W_Basic_Csharp
 				// answered.
 				if (slot==8)
 				{
+					slot = last_slot;
 					MessageBox.Show("Cmt not find Module");
 					return;
 				}
@@ -97,6 +100,7 @@ namespace i8012W_Basic_Csharp
 	            ret = pac8012W.Init(slot);    
 	            if (ret != 0)    // Cound't found  module    
 	            {              
+	                slot = last_slot;
 	                MessageBox.Show("Cmt not find Module");
 	                return;
 	            }
@@ -174,6 +178,12 @@ namespace i8012W_Basic_Csharp
           TextBox_lab[6] =AI6_txt;
           TextBox_lab[7] =AI7_txt; 
             
+          if (range == -1)
+          {
+              MessageBox.Show("Please select range first");
+              return;
+          }
+
           for (channel = 0; channel < 8; channel++)  
           {
               pac8012W.ReadAI(slot, channel, range, ref AI_Data);                 

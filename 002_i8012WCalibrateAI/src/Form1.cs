@@ -192,9 +192,10 @@ namespace i8012W_Calibrate_AI
                 // y1 equals y0, the division gives infinity or NaN. Example: x0=9.5, y0=9.0,
                 // x1=-9.5, y1=-9.0 gives a gain of -19/-18 ≈ 1.0556.
                 gval_f32 = (x1 - x0) / (y1 - y0);
+                // The offset in volts is turned into raw counts, the unit the module adds it in.
                 // The 0.5 is added so that the truncating cast to short below rounds positive
                 // values to the nearest whole number.
-                oval_f32 = x1 - gval_f32 * y1 + (float)0.5;
+                oval_f32 = (x1 - gval_f32 * y1) / range_val[gain] * 0x7FFF + (float)0.5;
 
                 // Gain is stored as a Q15 value where 32768 means 1.0, so 1.0556 becomes 34588.
                 // Only gains in [0, 2) fit in a ushort.

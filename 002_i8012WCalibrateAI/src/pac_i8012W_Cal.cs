@@ -29,12 +29,13 @@ namespace i8012W_Calibrate_AI
          
         /// <summary>
         /// Resets both input ranges (gain index 0 and 1) on all 8 channels to factory gain and
-        /// offset, 16 read/write pairs in total. Status codes from the calls are ignored, so the
-        /// method always returns 0.
+        /// offset, 16 read/write pairs in total. Returns 0, or the status of the first call that
+        /// fails, which ends the reset there.
         /// </summary>
         public Int16 RecoverDefaultSetting(Int16 slot)
         {
             Int16 ch, gn;
+            Int16 status = 0;
             UInt16 GainValue = 0;
             Int16 offsetValue = 0;
 
@@ -43,10 +44,14 @@ namespace i8012W_Calibrate_AI
             {
                 for (ch = 0; ch < 8; ch++)
                 {
-                    // GainValue and offsetValue are reused across iterations; if a read fails
-                    // without writing them, the previous channel's values get written to this one.
-                    ReadDefaultGainOffset(slot, ch, gn, ref GainValue, ref offsetValue);
-                    SetGainOffset(slot, ch, gn, GainValue, offsetValue);
+                    // GainValue and offsetValue are reused across iterations, so a failed read
+                    // stops here rather than write the previous channel's values to this one.
+                    status = ReadDefaultGainOffset(slot, ch, gn, ref GainValue, ref offsetValue);
+                    if (status != 0)
+                        return status;
+                    status = SetGainOffset(slot, ch, gn, GainValue, offsetValue);
+                    if (status != 0)
+                        return status;
                 }
             }   
             return 0;

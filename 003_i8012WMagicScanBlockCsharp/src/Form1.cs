@@ -234,10 +234,18 @@ namespace i8012W_MagicScan_Block_Csharp
             UInt32 rate = 0;
             UInt32 real = 0;
 
-            // Convert.ToUInt32 throws FormatException on empty or non-numeric text and
-            // OverflowException on negative or too large values.
-            rate = Convert.ToUInt32(Sample_Rate_txt.Text);
-            pac8012W.ConfigMagicScan(slot, range, chcnt, trigmode, rate, ref real);
+            // Empty, non-numeric or negative text is refused here, and so is a setup that the
+            // module refuses, so the next step is listed only for a configured scan.
+            if (!UInt32.TryParse(Sample_Rate_txt.Text, out rate))
+            {
+                MessageBox.Show("Please input Sample Rate 20 ~ 200000 Hz");
+                return;
+            }
+            if (pac8012W.ConfigMagicScan(slot, range, chcnt, trigmode, rate, ref real) != 0)
+            {
+                MessageBox.Show("Set failed! Please check range, channel count, trig mode and sample rate.");
+                return;
+            }
             
             if (trigmode == 0)          //Internal trigger
             {
@@ -260,7 +268,18 @@ namespace i8012W_MagicScan_Block_Csharp
         {
             int err = 0;
                                                          
-            target_count = Convert.ToUInt32(Target_Count_txt.Text);
+            // Empty, non-numeric or negative text is refused, and so is a missing channel count,
+            // which Show_AI divides by, before the scan is started.
+            if (!UInt32.TryParse(Target_Count_txt.Text, out target_count))
+            {
+                MessageBox.Show("Please input Target Count 1 ~ 10000");
+                return;
+            }
+            if (chcnt == 0)
+            {
+                MessageBox.Show("Please select Channel Count");
+                return;
+            }
 
             // The buffer is resized to exactly target_count so ReadFIFOBlock fills it from index 0
             // and Show_AI can index it by that count.
@@ -277,29 +296,31 @@ namespace i8012W_MagicScan_Block_Csharp
                 }
             }
             err = pac8012W.ReadFIFOBlock(slot, RawData, target_count, ref read_count);
-            // On -2 the scan is stopped and nothing is displayed.
+            // On -2 the scan is stopped, Trig-Output closed and nothing is displayed.
             if (err == -2)      //Fail
             {
                 pac8012W.StopMagicScan(slot);
+                if (trigmode == 1 && ext_source == 0)
+                    pac8012W.DisableTrigOut(slot);//Close Trig-Output
                 MessageBox.Show("FIFO Full! Please use a lower rate and try again.");
             }
             else
             {
-                // Only a 0 result stops the scan and disables Trig-Output here. Other codes go
-                // straight to display.
-                if (err == 0)      //Success
-                {
-                    pac8012W.StopMagicScan(slot);
+                // Any other result stops the scan and disables Trig-Output here too, but only a 0
+                // result goes on to display.
+                pac8012W.StopMagicScan(slot);
 
-                    if (trigmode == 1)   //External
+                if (trigmode == 1)   //External
+                {
+                    if (ext_source == 0) //Internal source is used
                     {
-                        if (ext_source == 0) //Internal source is used
-                        {
-                            pac8012W.DisableTrigOut(slot);//Close Trig-Output
-                        }
+                        pac8012W.DisableTrigOut(slot);//Close Trig-Output
                     }
                 }
-                Show_AI();
+                if (err == 0)      //Success
+                    Show_AI();
+                else
+                    MessageBox.Show("Read FIFO failed! Please check the settings and try again.");
             }
         }
         void Show_AI()
@@ -315,6 +336,10 @@ namespace i8012W_MagicScan_Block_Csharp
                 DataCount = (UInt32)(target_count / chcnt + 1);
             HexData = new Int16[chcnt, DataCount];
             floatData = new float[chcnt, DataCount];
+            // Start and the channel count stay disabled while the rows are built, as DoEvents
+            // below lets their handlers run and both would replace the arrays and counts in use.
+            Start_btn.Enabled = false;
+            ChCnt_cbo.Enabled = false;
             for (cnt = 0; cnt < DataCount; cnt++)
             {
                 for (ch = 0; ch < chcnt; ch++)
@@ -359,6 +384,8 @@ namespace i8012W_MagicScan_Block_Csharp
                 Data_list.Items.Add(string.Format(ShowStr));
                 Application.DoEvents();
             }
+            Start_btn.Enabled = true;
+            ChCnt_cbo.Enabled = true;
         }
         private void Exit_btn_Click(object sender, EventArgs e)
         {
@@ -376,8 +403,8 @@ namespace i8012W_MagicScan_Block_Csharp
         }
 
         /// <summary>
-        /// Writes the arrays from the last Show_AI using the current chcnt and DataCount, so both
-        /// must still match the sizes those arrays were built with.
+        /// Writes the arrays from the last Show_AI with their own channel count and DataCount, as
+        /// chcnt may have been changed since.
         /// </summary>
         private void Save_btn_Click(object sender, EventArgs e)
         {
@@ -385,6 +412,7 @@ namespace i8012W_MagicScan_Block_Csharp
             UInt32 cnt = 0;
             String path = GetAppPath() + "\\SampleData.txt";
             String WriteString = string.Empty;
+            int data_chcnt = HexData.GetLength(0);
             Description_list.Items.Add(path);
             //创建一个StreamWriter的实例
             System.IO.StreamWriter sw = new System.IO.StreamWriter(path, false, System.Text.Encoding.Default);
@@ -392,11 +420,11 @@ namespace i8012W_MagicScan_Block_Csharp
             for (cnt = 0; cnt < DataCount; cnt++)
             {
                 WriteString = string.Empty;
-                for (ch = 0; ch < chcnt; ch++)
+                for (ch = 0; ch < data_chcnt; ch++)
                 {
                     // Hex values are separated by ", " while the float section below uses ","
                     // alone.
-                    if (ch % chcnt == chcnt - 1)
+                    if (ch % data_chcnt == data_chcnt - 1)
                         WriteString += HexData[ch, cnt].ToString("X");
                     else
                         WriteString = WriteString + HexData[ch, cnt].ToString("X") + ", ";
@@ -408,9 +436,9 @@ namespace i8012W_MagicScan_Block_Csharp
             for (cnt = 0; cnt < DataCount; cnt++)
             {
                 WriteString = string.Empty;
-                for (ch = 0; ch < chcnt; ch++)
+                for (ch = 0; ch < data_chcnt; ch++)
                 {
-                    if (ch % chcnt == chcnt - 1)
+                    if (ch % data_chcnt == data_chcnt - 1)
                         WriteString += floatData[ch, cnt].ToString("00.000");
                     else
                         WriteString = WriteString + floatData[ch, cnt].ToString("00.000") + ",";

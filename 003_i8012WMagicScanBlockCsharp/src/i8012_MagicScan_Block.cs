@@ -575,8 +575,18 @@ namespace i8012W_MagicScan_Block_Csharp
         {
             uint sampleRate = 0;
             uint retrate = 0;
-            sampleRate = System.Convert.ToUInt32(this.Sample_Rate_txt.Text);
-            pac8012WNet.pac8012W.ConfigMagicScan(this.slot, this.range, this.chcnt, this.trigmode, sampleRate, ref retrate);
+            // Empty, non-numeric or negative text is refused here, and so is a setup that the
+            // module refuses, so the next step is listed only for a configured scan.
+            if (!uint.TryParse(this.Sample_Rate_txt.Text, out sampleRate))
+            {
+                MessageBox.Show("Please input Sample Rate 20 ~ 200000 Hz");
+                return;
+            }
+            if (pac8012WNet.pac8012W.ConfigMagicScan(this.slot, this.range, this.chcnt, this.trigmode, sampleRate, ref retrate) != 0)
+            {
+                MessageBox.Show("Set failed! Please check range, channel count, trig mode and sample rate.");
+                return;
+            }
             if (this.trigmode == 0)
             {
                 this.Description_list.Items.Add("7. Click 'Start' button");
@@ -593,10 +603,19 @@ namespace i8012W_MagicScan_Block_Csharp
         private void Start_btn_Click(object sender, System.EventArgs e)
         {
             int num = 0;
-            this.target_count = System.Convert.ToUInt32(this.Target_Count_txt.Text);
+            // Empty, non-numeric or negative text is refused, and so is a missing channel count,
+            // which Show_AI divides by, before the scan is started.
+            if (!uint.TryParse(this.Target_Count_txt.Text, out this.target_count))
+            {
+                MessageBox.Show("Please input Target Count 1 ~ 10000");
+                return;
+            }
+            if (this.chcnt == 0)
+            {
+                MessageBox.Show("Please select Channel Count");
+                return;
+            }
             // RawData is sized to exactly target_count before ReadFIFOBlock fills it.
-            // Convert.ToUInt32 throws FormatException on empty or non-numeric text and
-            // OverflowException on negative text.
             this.RawData = new short[(long)((ulong)this.target_count)];
             pac8012WNet.pac8012W.StartMagicScan(this.slot);
             // The trigger output is enabled only for external trigger fed from the Trig-Output
@@ -606,23 +625,29 @@ namespace i8012W_MagicScan_Block_Csharp
                 pac8012WNet.pac8012W.EnableTrigOut(this.slot);
             }
             num = pac8012WNet.pac8012W.ReadFIFOBlock(this.slot, this.RawData, this.target_count, ref this.read_count);
-            // A return of -2 is reported as a full FIFO. The scan is stopped and nothing is
-            // displayed.
+            // A return of -2 is reported as a full FIFO. The scan is stopped, the trigger output
+            // disabled and nothing is displayed.
             if (num == -2)
-            {
-                pac8012WNet.pac8012W.StopMagicScan(this.slot);
-                MessageBox.Show("FIFO Full! Please use a lower rate and try again.");
-                return;
-            }
-            // StopMagicScan and DisableTrigOut run only on 0. Show_AI runs for every return value
-            // except -2.
-            if (num == 0)
             {
                 pac8012WNet.pac8012W.StopMagicScan(this.slot);
                 if (this.trigmode == 1 && this.ext_source == 0)
                 {
                     pac8012WNet.pac8012W.DisableTrigOut(this.slot);
                 }
+                MessageBox.Show("FIFO Full! Please use a lower rate and try again.");
+                return;
+            }
+            // StopMagicScan and DisableTrigOut run for every other return value too. Show_AI
+            // runs only on 0.
+            pac8012WNet.pac8012W.StopMagicScan(this.slot);
+            if (this.trigmode == 1 && this.ext_source == 0)
+            {
+                pac8012WNet.pac8012W.DisableTrigOut(this.slot);
+            }
+            if (num != 0)
+            {
+                MessageBox.Show("Read FIFO failed! Please check the settings and try again.");
+                return;
             }
             this.Show_AI();
         }
@@ -634,8 +659,7 @@ namespace i8012W_MagicScan_Block_Csharp
             string text = "";
             // DataCount is the number of rows, rounded up so a partial last row is kept. For
             // example, target_count 10 and chcnt 3 give 10 / 3 = 3 with remainder 1, so 4 rows.
-            // chcnt must be at least 1. It stays 0 until a channel count is picked, and the modulo
-            // then throws DivideByZeroException.
+            // chcnt is at least 1 here, as Start_btn_Click refuses to start without it.
             if ((ulong)this.target_count % (ulong)((long)this.chcnt) != 0UL)
             {
                 this.DataCount = (uint)((ulong)this.target_count / (ulong)((long)this.chcnt) + 1UL);
@@ -648,6 +672,10 @@ namespace i8012W_MagicScan_Block_Csharp
             // therefore writes only the most recent run.
             this.HexData = new short[this.chcnt, (long)((ulong)this.DataCount)];
             this.floatData = new float[this.chcnt, (long)((ulong)this.DataCount)];
+            // Start and the channel count stay disabled while the rows are built, as DoEvents
+            // below lets their handlers run and both would replace the arrays and counts in use.
+            this.Start_btn.Enabled = false;
+            this.ChCnt_cbo.Enabled = false;
             num2 = 0u;
             while (num2 < this.DataCount)
             {
@@ -705,6 +733,8 @@ namespace i8012W_MagicScan_Block_Csharp
                 Application.DoEvents();
                 num2 += 1u;
             }
+            this.Start_btn.Enabled = true;
+            this.ChCnt_cbo.Enabled = true;
         }
 
         private void Exit_btn_Click(object sender, System.EventArgs e)
@@ -730,6 +760,9 @@ namespace i8012W_MagicScan_Block_Csharp
             // "\SampleData.txt", which is rooted at the current drive.
             string text = this.GetAppPath() + "\\SampleData.txt";
             string text2 = string.Empty;
+            // The channel count of the arrays that Show_AI built, as chcnt may have been changed
+            // since.
+            int data_chcnt = this.HexData.GetLength(0);
             this.Description_list.Items.Add(text);
             // Encoding.Default is the system ANSI code page.
             StreamWriter streamWriter = new StreamWriter(text, false, Encoding.Default);
@@ -739,11 +772,11 @@ namespace i8012W_MagicScan_Block_Csharp
             {
                 text2 = string.Empty;
                 num = 0;
-                while (num < this.chcnt)
+                while (num < data_chcnt)
                 {
                     // The last column has no separator. Hex values are joined with ", " and floats
                     // with ",".
-                    if (num % this.chcnt == this.chcnt - 1)
+                    if (num % data_chcnt == data_chcnt - 1)
                     {
                         text2 += this.HexData[(long)num, (long)((ulong)num2)].ToString("X");
                     }
@@ -762,9 +795,9 @@ namespace i8012W_MagicScan_Block_Csharp
             {
                 text2 = string.Empty;
                 num = 0;
-                while (num < this.chcnt)
+                while (num < data_chcnt)
                 {
-                    if (num % this.chcnt == this.chcnt - 1)
+                    if (num % data_chcnt == data_chcnt - 1)
                     {
                         text2 += this.floatData[(long)num, (long)((ulong)num2)].ToString("00.000");
                     }

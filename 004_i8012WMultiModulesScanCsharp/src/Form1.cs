@@ -213,6 +213,8 @@ namespace i8012W_Multi_Modules_Scan_Csharp
 
             int i = 0;
             int ret = 0;
+            // Every slot is counted again below.
+            slotcnt = 0;
             for (i = 0; i < 8; i++)
             {
                 slotarr[i] = -1;
@@ -480,9 +482,13 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             int i = 0;
             uint real_rate = 0x00;
 
-            // Convert.ToUInt32 throws on text that is not a number. The box is read even when an
-            // outside source is chosen, which is why it starts at "0".
-            sample_rate = Convert.ToUInt32(Sample_Rate_txt.Text);
+            // Text that is not a number is refused. The box is read even when an outside source
+            // is chosen, which is why it starts at "0".
+            if (!UInt32.TryParse(Sample_Rate_txt.Text, out sample_rate))
+            {
+                MessageBox.Show("Please input sample rate between 20~200K Hz");
+                return;
+            }
 
             for (i = 0; i < 8; i++)
             {
@@ -513,12 +519,22 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             int temp = 0;
             uint loopcnt = 0x00;
 
+            // Every enabled slot needs a channel count, which the sizes below divide by, and a
+            // numeric target before any scan is started.
+            for (i = 0; i < 8; i++)
+            {
+                if (slotarr[i] == 1 && (chcntarr[i] == 0 || !UInt32.TryParse(target_arr[i].Text, out targetarr[i])))
+                {
+                    MessageBox.Show("Please set channel count and target count for slot " + i);
+                    return;
+                }
+            }
+
             for (i = 0; i < 8; i++)
             {
                 if (slotarr[i] == 1)
                 {
-                    // UInt32.Parse throws on an empty or non-numeric box. Every enabled slot needs
-                    // a target before Start.
+                    // The check above has made sure the box holds a number.
                     targetarr[i] = UInt32.Parse(target_arr[i].Text);
                     // The raw buffer is rounded up to whole scans, so the last scan always has a
                     // slot for every channel. For example, a target of 10 with 3 channels gives
@@ -632,8 +648,10 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                 if (temp == 0)
                 {
                     flag = false;
-                    // This runs only once every started slot has left status 1.
-                    pac8012W.DisableTrigOut(Master_Card);
+                    // This runs only once every started slot has left status 1, and only for
+                    // the master's trigger output that was enabled above.
+                    if (ext_source == 0)
+                        pac8012W.DisableTrigOut(Master_Card);
                     Description_list.Items.Clear();
                     Description_list.Items.Add("Scan Finished");
                     Show_AI();
@@ -1140,7 +1158,8 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             sw.WriteLine("HEX Format");
             for (i = 0; i < 8; i++)
             {
-                if (slotarr[i] == 1)
+                // A slot that no Start has scanned yet has no data to write.
+                if (slotarr[i] == 1 && HexData[i] != null)
                 {
                     sw.WriteLine("slot " + i);
                     // Integer division writes only full scans. A target of 10 over 3 channels
@@ -1163,7 +1182,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             sw.WriteLine("Float Format");
             for (i = 0; i < 8; i++)
             {
-                if (slotarr[i] == 1)
+                if (slotarr[i] == 1 && HexData[i] != null)
                 {
                     sw.WriteLine("slot " + i);
                     for (k = 0; k < targetarr[i] / chcntarr[i]; k++)
@@ -1209,7 +1228,8 @@ namespace i8012W_Multi_Modules_Scan_Csharp
         }
         /// <summary>
         /// Clearing flag ends the polling loop in Start_btn_Click. Clearing Thread_flag makes each
-        /// reader thread leave its loop at its next check.
+        /// reader thread leave its loop at its next check. A reader that leaves this way stops no
+        /// scan, so the scans and the master's trigger output are stopped here.
         /// </summary>
         private void Stop_btn_Click(object sender, EventArgs e)
         {
@@ -1218,8 +1238,13 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             for (i = 0; i < 8; i++)
             {
                 if (slotarr[i] == 1)
+                {
                     Thread_flag[i] = false;
+                    pac8012W.StopMagicScan(i);
+                }
             }
+            if (ext_source == 0)
+                pac8012W.DisableTrigOut(Master_Card);
         }
 
     }

@@ -208,6 +208,8 @@ namespace i8012W_Multi_Modules_Scan_Csharp
         {
             int n = 0;
             int bufflag = 0;
+            // Every slot is counted again below.
+            slotcnt = 0;
             for (n = 0; n < 8; n++)
             {
                 slotarr[n] = -1;
@@ -442,9 +444,13 @@ namespace i8012W_Multi_Modules_Scan_Csharp
         {
             int n = 0;
             uint buffsig = 0;
-            // Convert.ToUInt32 throws on empty or non-numeric text. The designer default "0"
-            // parses. The same rate goes to every enabled slot, whatever the source type.
-            sample_rate = Convert.ToUInt32(Sample_Rate_txt.Text);
+            // Empty or non-numeric text is refused. The designer default "0" parses. The same
+            // rate goes to every enabled slot, whatever the source type.
+            if (!uint.TryParse(Sample_Rate_txt.Text, out sample_rate))
+            {
+                MessageBox.Show("Please input sample rate between 20~200K Hz");
+                return;
+            }
             for (n = 0; n < 8; n++)
             {
                 if (slotarr[n] == 1)
@@ -472,14 +478,22 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             int slotsig = 0;
             uint buffcount = 0;
             slotsig = 0;
+            // Every enabled slot needs a channel count, which the sizes below divide by, and a
+            // numeric target before any scan is started.
+            for (n = 0; n < 8; n++)
+            {
+                if ((slotarr[n] == 1) && (chcntarr[n] == 0 || !uint.TryParse(target_arr[n].Text, out targetarr[n])))
+                {
+                    MessageBox.Show("Please set channel count and target count for slot " + n);
+                    return;
+                }
+            }
             for (n = 0; n < 8; n++)
             {
                 if (slotarr[n] == 1)
                 {
                     targetarr[n] = uint.Parse(target_arr[n].Text);
-                    // Needs a channel count chosen for every enabled slot first. chcntarr stays 0
-                    // until then, and this modulo would throw DivideByZeroException. targetarr
-                    // comes from uint.Parse, which throws on empty or non-numeric text.
+                    // chcntarr is at least 1 and the text a number, as checked above.
                     if ((targetarr[n] % chcntarr[n]) != 0)
                     {
                         // Pads the buffer up to whole rows so every channel gets the same number
@@ -553,8 +567,9 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                     // used as the write offset.
                     totalcount[n] = 0;
                     Thread_flag[n] = true;
-                    Threads[n].Start();
+                    // Set before the reader starts, as only the reader changes it afterwards.
                     threadstatusarr[n] = 1;
+                    Threads[n].Start();
                     // Bit n marks a slot whose reader is still running. Example: slots 0 and 2
                     // give 0b101 = 5. The wait loop below clears each bit and finishes when the
                     // mask reaches 0.
@@ -585,7 +600,11 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                 if (slotsig == 0)
                 {
                     flag = false;
-                    pac8012W.DisableTrigOut(Master_Card);
+                    // Only the master's trigger output enabled above is disabled.
+                    if (ext_source == 0)
+                    {
+                        pac8012W.DisableTrigOut(Master_Card);
+                    }
                     Description_list.Items.Clear();
                     Description_list.Items.Add("Scan Finished");
                     Show_AI();
@@ -1046,7 +1065,8 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             OpenFile.WriteLine("HEX Format");
             for (n = 0; n < 8; n++)
             {
-                if (slotarr[n] == 1)
+                // A slot that no Start has scanned yet has no data to write.
+                if (slotarr[n] == 1 && HexData[n] != null)
                 {
                     OpenFile.WriteLine("slot " + n.ToString());
                     // Integer division here drops a partial last row. With 10 samples on 3
@@ -1073,7 +1093,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             OpenFile.WriteLine("Float Format");
             for (n = 0; n < 8; n++)
             {
-                if (slotarr[n] == 1)
+                if (slotarr[n] == 1 && HexData[n] != null)
                 {
                     OpenFile.WriteLine("slot " + n.ToString());
                     for (indexcnt = 0; indexcnt < (targetarr[n] / chcntarr[n]); indexcnt++)
@@ -1124,14 +1144,20 @@ namespace i8012W_Multi_Modules_Scan_Csharp
         {
             int n = 0;
             // Ends the wait loop in Start_btn_Click. The per-slot flags make each reader return at
-            // its next pass.
+            // its next pass without stopping its scan, so the scans and the master's trigger
+            // output are stopped here.
             flag = false;
             for (n = 0; n < 8; n++)
             {
                 if (slotarr[n] == 1)
                 {
                     Thread_flag[n] = false;
+                    pac8012W.StopMagicScan(n);
                 }
+            }
+            if (ext_source == 0)
+            {
+                pac8012W.DisableTrigOut(Master_Card);
             }
         }
     }
