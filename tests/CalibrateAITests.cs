@@ -137,9 +137,11 @@ namespace i8012W.Tests
                 Assert.Equal("32768", ui.Text("U_G0_lab"));
                 Assert.Equal("0", ui.Text("U_O0_lab"));
                 Assert.Equal("32768", ui.Text("O_G_txt"));
+
+                // Slot 0, found empty when picked: its reset fails and says so.
+                ui.Pick("Slot_Index_cob", 0);
+                Assert.NotEqual(0, new pac_i8012W_Cal().RecoverDefaultSetting(0));
             }
-            // A slot without a module: the reset fails and says so.
-            Assert.NotEqual(0, new pac_i8012W_Cal().RecoverDefaultSetting(0));
         }
     }
 }
