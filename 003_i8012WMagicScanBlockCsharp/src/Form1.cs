@@ -296,32 +296,23 @@ namespace i8012W_MagicScan_Block_Csharp
                 }
             }
             err = pac8012W.ReadFIFOBlock(slot, RawData, target_count, ref read_count);
-            // On -2 the scan is stopped, Trig-Output closed and nothing is displayed.
-            if (err == -2)      //Fail
-            {
-                pac8012W.StopMagicScan(slot);
-                if (trigmode == 1 && ext_source == 0)
-                    pac8012W.DisableTrigOut(slot);//Close Trig-Output
-                MessageBox.Show("FIFO Full! Please use a lower rate and try again.");
-            }
-            else
-            {
-                // Any other result stops the scan and disables Trig-Output here too, but only a 0
-                // result goes on to display.
-                pac8012W.StopMagicScan(slot);
+            // Every result stops the scan and disables Trig-Output, but only a 0 result goes on
+            // to display.
+            pac8012W.StopMagicScan(slot);
 
-                if (trigmode == 1)   //External
+            if (trigmode == 1)   //External
+            {
+                if (ext_source == 0) //Internal source is used
                 {
-                    if (ext_source == 0) //Internal source is used
-                    {
-                        pac8012W.DisableTrigOut(slot);//Close Trig-Output
-                    }
+                    pac8012W.DisableTrigOut(slot);//Close Trig-Output
                 }
-                if (err == 0)      //Success
-                    Show_AI();
-                else
-                    MessageBox.Show("Read FIFO failed! Please check the settings and try again.");
             }
+            if (err == -2)      //Fail
+                MessageBox.Show("FIFO Full! Please use a lower rate and try again.");
+            else if (err == 0)      //Success
+                Show_AI();
+            else
+                MessageBox.Show("Read FIFO failed! Please check the settings and try again.");
         }
         void Show_AI()
         {

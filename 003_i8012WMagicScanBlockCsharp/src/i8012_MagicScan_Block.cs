@@ -625,24 +625,17 @@ namespace i8012W_MagicScan_Block_Csharp
                 pac8012WNet.pac8012W.EnableTrigOut(this.slot);
             }
             num = pac8012WNet.pac8012W.ReadFIFOBlock(this.slot, this.RawData, this.target_count, ref this.read_count);
-            // A return of -2 is reported as a full FIFO. The scan is stopped, the trigger output
-            // disabled and nothing is displayed.
-            if (num == -2)
-            {
-                pac8012WNet.pac8012W.StopMagicScan(this.slot);
-                if (this.trigmode == 1 && this.ext_source == 0)
-                {
-                    pac8012WNet.pac8012W.DisableTrigOut(this.slot);
-                }
-                MessageBox.Show("FIFO Full! Please use a lower rate and try again.");
-                return;
-            }
-            // StopMagicScan and DisableTrigOut run for every other return value too. Show_AI
-            // runs only on 0.
+            // StopMagicScan and DisableTrigOut run for every return value. A return of -2 is
+            // reported as a full FIFO, and Show_AI runs only on 0.
             pac8012WNet.pac8012W.StopMagicScan(this.slot);
             if (this.trigmode == 1 && this.ext_source == 0)
             {
                 pac8012WNet.pac8012W.DisableTrigOut(this.slot);
+            }
+            if (num == -2)
+            {
+                MessageBox.Show("FIFO Full! Please use a lower rate and try again.");
+                return;
             }
             if (num != 0)
             {
