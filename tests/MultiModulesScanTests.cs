@@ -76,7 +76,7 @@ namespace i8012W.Tests
                 {
                     Assert.True(ui.Get<CheckBox>("En" + slot + "_ckb").Checked);
                     Assert.True(ui.Get<CheckBox>("En" + slot + "_ckb").Enabled);
-                    Assert.Equal("3", ui.Text("Farm" + slot + "_lab"));
+                    Assert.Equal("3", ui.Text("Firm" + slot + "_lab"));
                 }
                 Assert.False(ui.Get<CheckBox>("En2_ckb").Enabled);
                 Assert.Equal(new[] { "Slot 0", "Slot 5" }, ui.Get<ComboBox>("Master_cbo").Items.Cast<string>());
@@ -95,7 +95,7 @@ namespace i8012W.Tests
             using (var ui = Start())
             {
                 ui.Click("En5_ckb");
-                Assert.Equal("3", ui.Text("Farm5_lab"));
+                Assert.Equal("3", ui.Text("Firm5_lab"));
                 Assert.Equal(new[] { "Slot 5" }, ui.Get<ComboBox>("Master_cbo").Items.Cast<string>());
 
                 ui.Click("En2_ckb");

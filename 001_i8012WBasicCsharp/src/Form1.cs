@@ -11,7 +11,7 @@ namespace i8012W_Basic_Csharp
         /// previous slot stays in use.
         /// </summary>
         short slot = 0;
-        short FarmVer = 0;
+        short FirmVer = 0;
         short LibVer = 0;
         string LibDate = "";
         /// <summary>
@@ -117,8 +117,8 @@ namespace i8012W_Basic_Csharp
             }
 
             // Read firmware version
-            FarmVer = pac8012W.FirmwareVersion(slot);
-            FirmVer_txt.Text = FarmVer.ToString();
+            FirmVer = pac8012W.FirmwareVersion(slot);
+            FirmVer_txt.Text = FirmVer.ToString();
 
 
             Description_list.Items.Add("2. Select Range");

@@ -60,7 +60,7 @@ namespace i8012W_Basic_Csharp
         /// only when Init succeeds; after a failure the previous slot stays in use.
         /// </summary>
         short slot;
-        short FarmVer, LibVer;
+        short FirmVer, LibVer;
         private void Slot_cbo_SelectedIndexChanged(object sender, EventArgs e)
         {
             //declare 
@@ -107,8 +107,8 @@ namespace i8012W_Basic_Csharp
             }            
             // Reached only after Init returned 0 for slot, so the firmware query targets a found
             // card.
-            FarmVer = pac8012W.FirmwareVersion(slot);
-            FirmVer_txt.Text = FarmVer.ToString();
+            FirmVer = pac8012W.FirmwareVersion(slot);
+            FirmVer_txt.Text = FirmVer.ToString();
             Description_list.Items.Add("2. Select Range");
 
 

@@ -24,7 +24,7 @@ namespace i8012W_MagicScan_Block_Csharp
         int chcnt = 0;
         int trigmode = -1;
         int ext_source = -1;
-        Int16 FarmVer = 0;
+        Int16 FirmVer = 0;
         Int16 LibVer = 0;
         string LibDate = "";
 
@@ -160,8 +160,8 @@ namespace i8012W_MagicScan_Block_Csharp
             }
 
             //I-8012W Firmware Version
-            FarmVer = pac8012W.FirmwareVersion(slot);
-            FirmVer_txt.Text = FarmVer.ToString();
+            FirmVer = pac8012W.FirmwareVersion(slot);
+            FirmVer_txt.Text = FirmVer.ToString();
 
             Description_list.Items.Add("2. Select Range");
         }

@@ -84,7 +84,7 @@ namespace i8012W_MagicScan_Block_Csharp
 
         private int ext_source = -1;
 
-        private short FarmVer;
+        private short FirmVer;
 
         private short LibVer;
 
@@ -513,8 +513,8 @@ namespace i8012W_MagicScan_Block_Csharp
                 }
             }
             // The firmware version is read only after slot holds a slot on which Init returned 0.
-            this.FarmVer = pac8012WNet.pac8012W.FirmwareVersion(this.slot);
-            this.FirmVer_txt.Text = this.FarmVer.ToString();
+            this.FirmVer = pac8012WNet.pac8012W.FirmwareVersion(this.slot);
+            this.FirmVer_txt.Text = this.FirmVer.ToString();
             this.Description_list.Items.Add("2. Select Range");
         }
 

@@ -60,14 +60,14 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Range2_cbo = new System.Windows.Forms.ComboBox();
             this.Range1_cbo = new System.Windows.Forms.ComboBox();
             this.Search_btn = new System.Windows.Forms.Button();
-            this.Farm7_lab = new System.Windows.Forms.Label();
-            this.Farm6_lab = new System.Windows.Forms.Label();
-            this.Farm5_lab = new System.Windows.Forms.Label();
-            this.Farm4_lab = new System.Windows.Forms.Label();
-            this.Farm3_lab = new System.Windows.Forms.Label();
-            this.Farm2_lab = new System.Windows.Forms.Label();
-            this.Farm1_lab = new System.Windows.Forms.Label();
-            this.Farm0_lab = new System.Windows.Forms.Label();
+            this.Firm7_lab = new System.Windows.Forms.Label();
+            this.Firm6_lab = new System.Windows.Forms.Label();
+            this.Firm5_lab = new System.Windows.Forms.Label();
+            this.Firm4_lab = new System.Windows.Forms.Label();
+            this.Firm3_lab = new System.Windows.Forms.Label();
+            this.Firm2_lab = new System.Windows.Forms.Label();
+            this.Firm1_lab = new System.Windows.Forms.Label();
+            this.Firm0_lab = new System.Windows.Forms.Label();
             this.En7_ckb = new System.Windows.Forms.CheckBox();
             this.En6_ckb = new System.Windows.Forms.CheckBox();
             this.En5_ckb = new System.Windows.Forms.CheckBox();
@@ -378,77 +378,77 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Search_btn.Text = "Auto Search";
             this.Search_btn.Click += new System.EventHandler(this.Search_btn_Click);
 
-            // 33. Farm7_lab
-            this.Farm7_lab.Font = new System.Drawing.Font("Tahoma", 9f);
-            this.Farm7_lab.Location = new System.Drawing.Point(720, 87);
-            this.Farm7_lab.Name = "Farm7_lab";
-            this.Farm7_lab.Size = new System.Drawing.Size(80, 20);
-            this.Farm7_lab.TabIndex = 903;
-            this.Farm7_lab.Text = "--";
-            this.Farm7_lab.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            // 33. Firm7_lab
+            this.Firm7_lab.Font = new System.Drawing.Font("Tahoma", 9f);
+            this.Firm7_lab.Location = new System.Drawing.Point(720, 87);
+            this.Firm7_lab.Name = "Firm7_lab";
+            this.Firm7_lab.Size = new System.Drawing.Size(80, 20);
+            this.Firm7_lab.TabIndex = 903;
+            this.Firm7_lab.Text = "--";
+            this.Firm7_lab.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 
-            // 34. Farm6_lab
-            this.Farm6_lab.Font = new System.Drawing.Font("Tahoma", 9f);
-            this.Farm6_lab.Location = new System.Drawing.Point(634, 87);
-            this.Farm6_lab.Name = "Farm6_lab";
-            this.Farm6_lab.Size = new System.Drawing.Size(80, 20);
-            this.Farm6_lab.TabIndex = 904;
-            this.Farm6_lab.Text = "--";
-            this.Farm6_lab.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            // 34. Firm6_lab
+            this.Firm6_lab.Font = new System.Drawing.Font("Tahoma", 9f);
+            this.Firm6_lab.Location = new System.Drawing.Point(634, 87);
+            this.Firm6_lab.Name = "Firm6_lab";
+            this.Firm6_lab.Size = new System.Drawing.Size(80, 20);
+            this.Firm6_lab.TabIndex = 904;
+            this.Firm6_lab.Text = "--";
+            this.Firm6_lab.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 
-            // 35. Farm5_lab
-            this.Farm5_lab.Font = new System.Drawing.Font("Tahoma", 9f);
-            this.Farm5_lab.Location = new System.Drawing.Point(548, 87);
-            this.Farm5_lab.Name = "Farm5_lab";
-            this.Farm5_lab.Size = new System.Drawing.Size(80, 20);
-            this.Farm5_lab.TabIndex = 905;
-            this.Farm5_lab.Text = "--";
-            this.Farm5_lab.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            // 35. Firm5_lab
+            this.Firm5_lab.Font = new System.Drawing.Font("Tahoma", 9f);
+            this.Firm5_lab.Location = new System.Drawing.Point(548, 87);
+            this.Firm5_lab.Name = "Firm5_lab";
+            this.Firm5_lab.Size = new System.Drawing.Size(80, 20);
+            this.Firm5_lab.TabIndex = 905;
+            this.Firm5_lab.Text = "--";
+            this.Firm5_lab.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 
-            // 36. Farm4_lab
-            this.Farm4_lab.Font = new System.Drawing.Font("Tahoma", 9f);
-            this.Farm4_lab.Location = new System.Drawing.Point(462, 87);
-            this.Farm4_lab.Name = "Farm4_lab";
-            this.Farm4_lab.Size = new System.Drawing.Size(80, 20);
-            this.Farm4_lab.TabIndex = 906;
-            this.Farm4_lab.Text = "--";
-            this.Farm4_lab.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            // 36. Firm4_lab
+            this.Firm4_lab.Font = new System.Drawing.Font("Tahoma", 9f);
+            this.Firm4_lab.Location = new System.Drawing.Point(462, 87);
+            this.Firm4_lab.Name = "Firm4_lab";
+            this.Firm4_lab.Size = new System.Drawing.Size(80, 20);
+            this.Firm4_lab.TabIndex = 906;
+            this.Firm4_lab.Text = "--";
+            this.Firm4_lab.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 
-            // 37. Farm3_lab
-            this.Farm3_lab.Font = new System.Drawing.Font("Tahoma", 9f);
-            this.Farm3_lab.Location = new System.Drawing.Point(376, 87);
-            this.Farm3_lab.Name = "Farm3_lab";
-            this.Farm3_lab.Size = new System.Drawing.Size(80, 20);
-            this.Farm3_lab.TabIndex = 907;
-            this.Farm3_lab.Text = "--";
-            this.Farm3_lab.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            // 37. Firm3_lab
+            this.Firm3_lab.Font = new System.Drawing.Font("Tahoma", 9f);
+            this.Firm3_lab.Location = new System.Drawing.Point(376, 87);
+            this.Firm3_lab.Name = "Firm3_lab";
+            this.Firm3_lab.Size = new System.Drawing.Size(80, 20);
+            this.Firm3_lab.TabIndex = 907;
+            this.Firm3_lab.Text = "--";
+            this.Firm3_lab.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 
-            // 38. Farm2_lab
-            this.Farm2_lab.Font = new System.Drawing.Font("Tahoma", 9f);
-            this.Farm2_lab.Location = new System.Drawing.Point(290, 87);
-            this.Farm2_lab.Name = "Farm2_lab";
-            this.Farm2_lab.Size = new System.Drawing.Size(80, 20);
-            this.Farm2_lab.TabIndex = 908;
-            this.Farm2_lab.Text = "--";
-            this.Farm2_lab.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            // 38. Firm2_lab
+            this.Firm2_lab.Font = new System.Drawing.Font("Tahoma", 9f);
+            this.Firm2_lab.Location = new System.Drawing.Point(290, 87);
+            this.Firm2_lab.Name = "Firm2_lab";
+            this.Firm2_lab.Size = new System.Drawing.Size(80, 20);
+            this.Firm2_lab.TabIndex = 908;
+            this.Firm2_lab.Text = "--";
+            this.Firm2_lab.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 
-            // 39. Farm1_lab
-            this.Farm1_lab.Font = new System.Drawing.Font("Tahoma", 9f);
-            this.Farm1_lab.Location = new System.Drawing.Point(204, 87);
-            this.Farm1_lab.Name = "Farm1_lab";
-            this.Farm1_lab.Size = new System.Drawing.Size(80, 20);
-            this.Farm1_lab.TabIndex = 909;
-            this.Farm1_lab.Text = "--";
-            this.Farm1_lab.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            // 39. Firm1_lab
+            this.Firm1_lab.Font = new System.Drawing.Font("Tahoma", 9f);
+            this.Firm1_lab.Location = new System.Drawing.Point(204, 87);
+            this.Firm1_lab.Name = "Firm1_lab";
+            this.Firm1_lab.Size = new System.Drawing.Size(80, 20);
+            this.Firm1_lab.TabIndex = 909;
+            this.Firm1_lab.Text = "--";
+            this.Firm1_lab.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 
-            // 40. Farm0_lab
-            this.Farm0_lab.Font = new System.Drawing.Font("Tahoma", 9f);
-            this.Farm0_lab.Location = new System.Drawing.Point(118, 87);
-            this.Farm0_lab.Name = "Farm0_lab";
-            this.Farm0_lab.Size = new System.Drawing.Size(80, 20);
-            this.Farm0_lab.TabIndex = 910;
-            this.Farm0_lab.Text = "--";
-            this.Farm0_lab.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            // 40. Firm0_lab
+            this.Firm0_lab.Font = new System.Drawing.Font("Tahoma", 9f);
+            this.Firm0_lab.Location = new System.Drawing.Point(118, 87);
+            this.Firm0_lab.Name = "Firm0_lab";
+            this.Firm0_lab.Size = new System.Drawing.Size(80, 20);
+            this.Firm0_lab.TabIndex = 910;
+            this.Firm0_lab.Text = "--";
+            this.Firm0_lab.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 
             // 41. En7_ckb
             this.En7_ckb.Font = new System.Drawing.Font("Tahoma", 9f);
@@ -821,14 +821,14 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Controls.Add(this.Range2_cbo);
             this.Controls.Add(this.Range1_cbo);
             this.Controls.Add(this.Search_btn);
-            this.Controls.Add(this.Farm7_lab);
-            this.Controls.Add(this.Farm6_lab);
-            this.Controls.Add(this.Farm5_lab);
-            this.Controls.Add(this.Farm4_lab);
-            this.Controls.Add(this.Farm3_lab);
-            this.Controls.Add(this.Farm2_lab);
-            this.Controls.Add(this.Farm1_lab);
-            this.Controls.Add(this.Farm0_lab);
+            this.Controls.Add(this.Firm7_lab);
+            this.Controls.Add(this.Firm6_lab);
+            this.Controls.Add(this.Firm5_lab);
+            this.Controls.Add(this.Firm4_lab);
+            this.Controls.Add(this.Firm3_lab);
+            this.Controls.Add(this.Firm2_lab);
+            this.Controls.Add(this.Firm1_lab);
+            this.Controls.Add(this.Firm0_lab);
             this.Controls.Add(this.En7_ckb);
             this.Controls.Add(this.En6_ckb);
             this.Controls.Add(this.En5_ckb);
@@ -910,14 +910,14 @@ namespace i8012W_Multi_Modules_Scan_Csharp
         private System.Windows.Forms.ComboBox Range2_cbo;
         private System.Windows.Forms.ComboBox Range1_cbo;
         private System.Windows.Forms.Button Search_btn;
-        private System.Windows.Forms.Label Farm7_lab;
-        private System.Windows.Forms.Label Farm6_lab;
-        private System.Windows.Forms.Label Farm5_lab;
-        private System.Windows.Forms.Label Farm4_lab;
-        private System.Windows.Forms.Label Farm3_lab;
-        private System.Windows.Forms.Label Farm2_lab;
-        private System.Windows.Forms.Label Farm1_lab;
-        private System.Windows.Forms.Label Farm0_lab;
+        private System.Windows.Forms.Label Firm7_lab;
+        private System.Windows.Forms.Label Firm6_lab;
+        private System.Windows.Forms.Label Firm5_lab;
+        private System.Windows.Forms.Label Firm4_lab;
+        private System.Windows.Forms.Label Firm3_lab;
+        private System.Windows.Forms.Label Firm2_lab;
+        private System.Windows.Forms.Label Firm1_lab;
+        private System.Windows.Forms.Label Firm0_lab;
         private System.Windows.Forms.CheckBox En7_ckb;
         private System.Windows.Forms.CheckBox En6_ckb;
         private System.Windows.Forms.CheckBox En5_ckb;

@@ -21,7 +21,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
 
         bool flag = false;
         int Master_Card = -1;
-        short FarmVer = 0x0000;
+        short FirmVer = 0x0000;
         short LibVer = 0x0000;
         string LibDate = "";
         int trigmode = 1;
@@ -54,7 +54,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
         string[] ChCntStr = new string[8];
         string[] SourceStr = new string[2];
         CheckBox[] enable_arr = new CheckBox[8];
-        Label[] farm_arr = new Label[8];
+        Label[] firm_arr = new Label[8];
         /// <summary>
         /// Index 8 is the ALL combo box. The per-slot handlers are attached only to indexes 0..7.
         /// </summary>
@@ -159,14 +159,14 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                 Source_cbo.Items.Add(SourceStr[i]);
             }
 
-            farm_arr[0] = Farm0_lab;
-            farm_arr[1] = Farm1_lab;
-            farm_arr[2] = Farm2_lab;
-            farm_arr[3] = Farm3_lab;
-            farm_arr[4] = Farm4_lab;
-            farm_arr[5] = Farm5_lab;
-            farm_arr[6] = Farm6_lab;
-            farm_arr[7] = Farm7_lab;
+            firm_arr[0] = Firm0_lab;
+            firm_arr[1] = Firm1_lab;
+            firm_arr[2] = Firm2_lab;
+            firm_arr[3] = Firm3_lab;
+            firm_arr[4] = Firm4_lab;
+            firm_arr[5] = Firm5_lab;
+            firm_arr[6] = Firm6_lab;
+            firm_arr[7] = Firm7_lab;
 
             enable_arr[0] = En0_ckb;
             enable_arr[1] = En1_ckb;
@@ -223,9 +223,9 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                 {
                     slotarr[i] = 1;
                     slotcnt++;
-                    FarmVer = pac8012W.FirmwareVersion(i);
+                    FirmVer = pac8012W.FirmwareVersion(i);
 
-                    farm_arr[i].Text = FarmVer.ToString();
+                    firm_arr[i].Text = FirmVer.ToString();
                     // The handler is detached while Checked is set from code, so
                     // INIT_CheckBoxChecked does not call Init a second time or count the slot
                     // twice.
@@ -233,7 +233,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                     enable_arr[i].Checked = true;
                     enable_arr[i].Enabled = true;
                     enable_arr[i].CheckStateChanged += new EventHandler(INIT_CheckBoxChecked);
-                    farm_arr[i].Enabled = true;
+                    firm_arr[i].Enabled = true;
                     range_arr[i].Enabled = true;
                     chcnt_arr[i].Enabled = true;
                     target_arr[i].Enabled = true;
@@ -247,7 +247,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                 {
 
                     enable_arr[i].Enabled = false;
-                    farm_arr[i].Enabled = false;
+                    firm_arr[i].Enabled = false;
                     range_arr[i].Enabled = false;
                     chcnt_arr[i].Enabled = false;
                     target_arr[i].Enabled = false;
@@ -278,8 +278,8 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                 {
                     slotarr[slot] = 1;
                     slotcnt++;
-                    FarmVer = pac8012W.FirmwareVersion(slot);
-                    farm_arr[slot].Text = FarmVer.ToString();
+                    FirmVer = pac8012W.FirmwareVersion(slot);
+                    firm_arr[slot].Text = FirmVer.ToString();
                     if (!(Master_cbo.Items.Contains(SlotStr[slot])))
                         Master_cbo.Items.Add(SlotStr[slot]);
                 }

@@ -19,7 +19,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
         /// Stays -1 until a master slot is picked in Master_cbo.
         /// </summary>
         private int Master_Card = -1;
-        private short FarmVer = 0;
+        private short FirmVer = 0;
         private short LibVer = 0;
         private uint sample_rate = 0;
         private string LibDate = "";
@@ -65,7 +65,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
         private string[] ChCntStr = new string[8];
         private string[] SourceStr = new string[2];
         private CheckBox[] enable_arr = new CheckBox[8];
-        private Label[] farm_arr = new Label[8];
+        private Label[] firm_arr = new Label[8];
         /// <summary>
         /// Nine entries: 0 to 7 are the slot combos and 8 is the "All" combo. The same layout
         /// applies to chcnt_arr.
@@ -161,14 +161,14 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             {
                 Source_cbo.Items.Add(SourceStr[n]);
             }
-            farm_arr[0] = this.Farm0_lab;
-            farm_arr[1] = this.Farm1_lab;
-            farm_arr[2] = this.Farm2_lab;
-            farm_arr[3] = this.Farm3_lab;
-            farm_arr[4] = this.Farm4_lab;
-            farm_arr[5] = this.Farm5_lab;
-            farm_arr[6] = this.Farm6_lab;
-            farm_arr[7] = this.Farm7_lab;
+            firm_arr[0] = this.Firm0_lab;
+            firm_arr[1] = this.Firm1_lab;
+            firm_arr[2] = this.Firm2_lab;
+            firm_arr[3] = this.Firm3_lab;
+            firm_arr[4] = this.Firm4_lab;
+            firm_arr[5] = this.Firm5_lab;
+            firm_arr[6] = this.Firm6_lab;
+            firm_arr[7] = this.Firm7_lab;
             enable_arr[0] = this.En0_ckb;
             enable_arr[1] = this.En1_ckb;
             enable_arr[2] = this.En2_ckb;
@@ -218,8 +218,8 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                 {
                     slotarr[n] = 1;
                     slotcnt++;
-                    FarmVer = pac8012W.FirmwareVersion(n);
-                    farm_arr[n].Text = FarmVer.ToString();
+                    FirmVer = pac8012W.FirmwareVersion(n);
+                    firm_arr[n].Text = FirmVer.ToString();
                     // Detaches the handler while Checked is set from code. Otherwise
                     // INIT_CheckBoxChecked would run Init again and change slotcnt a second time
                     // for the same slot.
@@ -227,7 +227,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                     enable_arr[n].Checked = true;
                     enable_arr[n].Enabled = true;
                     enable_arr[n].CheckStateChanged += new System.EventHandler(INIT_CheckBoxChecked);
-                    farm_arr[n].Enabled = true;
+                    firm_arr[n].Enabled = true;
                     range_arr[n].Enabled = true;
                     chcnt_arr[n].Enabled = true;
                     target_arr[n].Enabled = true;
@@ -239,7 +239,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                 else
                 {
                     enable_arr[n].Enabled = false;
-                    farm_arr[n].Enabled = false;
+                    firm_arr[n].Enabled = false;
                     range_arr[n].Enabled = false;
                     chcnt_arr[n].Enabled = false;
                     target_arr[n].Enabled = false;
@@ -266,8 +266,8 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                 {
                     slotarr[n] = 1;
                     slotcnt++;
-                    FarmVer = pac8012W.FirmwareVersion(n);
-                    farm_arr[n].Text = FarmVer.ToString();
+                    FirmVer = pac8012W.FirmwareVersion(n);
+                    firm_arr[n].Text = FirmVer.ToString();
                     if (!Master_cbo.Items.Contains(SlotStr[n]))
                     {
                         Master_cbo.Items.Add(SlotStr[n]);
