@@ -110,7 +110,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.label1 = new System.Windows.Forms.Label();
             this.SuspendLayout();
 
-            // 1. Stop_btn
+            // Stop_btn
             this.Stop_btn.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Stop_btn.Location = new System.Drawing.Point(226, 272);
             this.Stop_btn.Name = "Stop_btn";
@@ -119,7 +119,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Stop_btn.Text = "Stop";
             this.Stop_btn.Click += new System.EventHandler(this.Stop_btn_Click);
 
-            // 2. Master_cbo
+            // Master_cbo
             this.Master_cbo.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Master_cbo.Location = new System.Drawing.Point(314, 239);
             this.Master_cbo.Name = "Master_cbo";
@@ -127,7 +127,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Master_cbo.TabIndex = 897;
             this.Master_cbo.SelectedIndexChanged += new System.EventHandler(this.Master_cbo_SelectedIndexChanged);
 
-            // 3. Master_lab
+            // Master_lab
             this.Master_lab.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Master_lab.Location = new System.Drawing.Point(206, 239);
             this.Master_lab.Name = "Master_lab";
@@ -135,7 +135,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Master_lab.TabIndex = 899;
             this.Master_lab.Text = "Master Module";
 
-            // 4. label11 (External Trig only)
+            // label11 (External Trig only)
             this.label11.Font = new System.Drawing.Font("Tahoma", 9f);
             this.label11.Location = new System.Drawing.Point(118, 187);
             this.label11.Name = "label11";
@@ -143,7 +143,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.label11.TabIndex = 900;
             this.label11.Text = "External Trig only";
 
-            // 5. Sample_Rate_txt
+            // Sample_Rate_txt
             this.Sample_Rate_txt.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Sample_Rate_txt.Location = new System.Drawing.Point(120, 239);
             this.Sample_Rate_txt.Multiline = true;
@@ -152,7 +152,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Sample_Rate_txt.TabIndex = 896;
             this.Sample_Rate_txt.Text = "0";
 
-            // 6. Sample_Rate_lab
+            // Sample_Rate_lab
             this.Sample_Rate_lab.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Sample_Rate_lab.Location = new System.Drawing.Point(12, 239);
             this.Sample_Rate_lab.Name = "Sample_Rate_lab";
@@ -160,7 +160,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Sample_Rate_lab.TabIndex = 901;
             this.Sample_Rate_lab.Text = "Sample Rate";
 
-            // 7. TargetAll_txt
+            // TargetAll_txt
             this.TargetAll_txt.Font = new System.Drawing.Font("Tahoma", 9f);
             this.TargetAll_txt.Location = new System.Drawing.Point(808, 162);
             this.TargetAll_txt.Multiline = true;
@@ -169,7 +169,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.TargetAll_txt.TabIndex = 895;
             this.TargetAll_txt.TextChanged += new System.EventHandler(this.TargetAll_txt_TextChanged);
 
-            // 8. ChCntAll_cbo
+            // ChCntAll_cbo
             this.ChCntAll_cbo.Font = new System.Drawing.Font("Tahoma", 9f);
             this.ChCntAll_cbo.Location = new System.Drawing.Point(808, 136);
             this.ChCntAll_cbo.Name = "ChCntAll_cbo";
@@ -177,7 +177,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.ChCntAll_cbo.TabIndex = 894;
             this.ChCntAll_cbo.SelectedIndexChanged += new System.EventHandler(this.ChCntAll_cbo_SelectedIndexChanged);
 
-            // 9. RangeAll_cbo
+            // RangeAll_cbo
             this.RangeAll_cbo.Font = new System.Drawing.Font("Tahoma", 9f);
             this.RangeAll_cbo.Location = new System.Drawing.Point(808, 110);
             this.RangeAll_cbo.Name = "RangeAll_cbo";
@@ -185,7 +185,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.RangeAll_cbo.TabIndex = 893;
             this.RangeAll_cbo.SelectedIndexChanged += new System.EventHandler(this.RangeAll_cbo_SelectedIndexChanged);
 
-            // 10. label7 (ALL)
+            // label7 (ALL)
             this.label7.Font = new System.Drawing.Font("Tahoma", 9f);
             this.label7.Location = new System.Drawing.Point(806, 41);
             this.label7.Name = "label7";
@@ -194,7 +194,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.label7.Text = "ALL";
             this.label7.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 
-            // 11. Target7_txt
+            // Target7_txt
             this.Target7_txt.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Target7_txt.Location = new System.Drawing.Point(722, 162);
             this.Target7_txt.Multiline = true;
@@ -203,7 +203,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Target7_txt.TabIndex = 892;
             this.Target7_txt.Tag = "7";
 
-            // 12. Target6_txt
+            // Target6_txt
             this.Target6_txt.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Target6_txt.Location = new System.Drawing.Point(636, 162);
             this.Target6_txt.Multiline = true;
@@ -212,7 +212,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Target6_txt.TabIndex = 891;
             this.Target6_txt.Tag = "6";
 
-            // 13. Target5_txt
+            // Target5_txt
             this.Target5_txt.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Target5_txt.Location = new System.Drawing.Point(550, 162);
             this.Target5_txt.Multiline = true;
@@ -221,7 +221,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Target5_txt.TabIndex = 890;
             this.Target5_txt.Tag = "5";
 
-            // 14. Target4_txt
+            // Target4_txt
             this.Target4_txt.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Target4_txt.Location = new System.Drawing.Point(464, 162);
             this.Target4_txt.Multiline = true;
@@ -230,7 +230,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Target4_txt.TabIndex = 889;
             this.Target4_txt.Tag = "4";
 
-            // 15. Target3_txt
+            // Target3_txt
             this.Target3_txt.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Target3_txt.Location = new System.Drawing.Point(378, 162);
             this.Target3_txt.Multiline = true;
@@ -239,7 +239,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Target3_txt.TabIndex = 888;
             this.Target3_txt.Tag = "3";
 
-            // 16. Target2_txt
+            // Target2_txt
             this.Target2_txt.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Target2_txt.Location = new System.Drawing.Point(292, 162);
             this.Target2_txt.Multiline = true;
@@ -248,7 +248,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Target2_txt.TabIndex = 887;
             this.Target2_txt.Tag = "2";
 
-            // 17. Target1_txt
+            // Target1_txt
             this.Target1_txt.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Target1_txt.Location = new System.Drawing.Point(206, 162);
             this.Target1_txt.Multiline = true;
@@ -257,7 +257,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Target1_txt.TabIndex = 886;
             this.Target1_txt.Tag = "1";
 
-            // 18. ChCnt7_cbo
+            // ChCnt7_cbo
             this.ChCnt7_cbo.Font = new System.Drawing.Font("Tahoma", 9f);
             this.ChCnt7_cbo.Location = new System.Drawing.Point(722, 136);
             this.ChCnt7_cbo.Name = "ChCnt7_cbo";
@@ -265,7 +265,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.ChCnt7_cbo.TabIndex = 885;
             this.ChCnt7_cbo.Tag = "7";
 
-            // 19. ChCnt6_cbo
+            // ChCnt6_cbo
             this.ChCnt6_cbo.Font = new System.Drawing.Font("Tahoma", 9f);
             this.ChCnt6_cbo.Location = new System.Drawing.Point(636, 136);
             this.ChCnt6_cbo.Name = "ChCnt6_cbo";
@@ -273,7 +273,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.ChCnt6_cbo.TabIndex = 884;
             this.ChCnt6_cbo.Tag = "6";
 
-            // 20. ChCnt5_cbo
+            // ChCnt5_cbo
             this.ChCnt5_cbo.Font = new System.Drawing.Font("Tahoma", 9f);
             this.ChCnt5_cbo.Location = new System.Drawing.Point(550, 136);
             this.ChCnt5_cbo.Name = "ChCnt5_cbo";
@@ -281,7 +281,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.ChCnt5_cbo.TabIndex = 883;
             this.ChCnt5_cbo.Tag = "5";
 
-            // 21. ChCnt4_cbo
+            // ChCnt4_cbo
             this.ChCnt4_cbo.Font = new System.Drawing.Font("Tahoma", 9f);
             this.ChCnt4_cbo.Location = new System.Drawing.Point(464, 136);
             this.ChCnt4_cbo.Name = "ChCnt4_cbo";
@@ -289,7 +289,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.ChCnt4_cbo.TabIndex = 882;
             this.ChCnt4_cbo.Tag = "4";
 
-            // 22. ChCnt3_cbo
+            // ChCnt3_cbo
             this.ChCnt3_cbo.Font = new System.Drawing.Font("Tahoma", 9f);
             this.ChCnt3_cbo.Location = new System.Drawing.Point(378, 136);
             this.ChCnt3_cbo.Name = "ChCnt3_cbo";
@@ -297,7 +297,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.ChCnt3_cbo.TabIndex = 881;
             this.ChCnt3_cbo.Tag = "3";
 
-            // 23. ChCnt2_cbo
+            // ChCnt2_cbo
             this.ChCnt2_cbo.Font = new System.Drawing.Font("Tahoma", 9f);
             this.ChCnt2_cbo.Location = new System.Drawing.Point(292, 136);
             this.ChCnt2_cbo.Name = "ChCnt2_cbo";
@@ -305,7 +305,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.ChCnt2_cbo.TabIndex = 880;
             this.ChCnt2_cbo.Tag = "2";
 
-            // 24. ChCnt1_cbo
+            // ChCnt1_cbo
             this.ChCnt1_cbo.Font = new System.Drawing.Font("Tahoma", 9f);
             this.ChCnt1_cbo.Location = new System.Drawing.Point(206, 136);
             this.ChCnt1_cbo.Name = "ChCnt1_cbo";
@@ -313,7 +313,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.ChCnt1_cbo.TabIndex = 879;
             this.ChCnt1_cbo.Tag = "1";
 
-            // 25. Range7_cbo
+            // Range7_cbo
             this.Range7_cbo.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Range7_cbo.Location = new System.Drawing.Point(722, 110);
             this.Range7_cbo.Name = "Range7_cbo";
@@ -321,7 +321,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Range7_cbo.TabIndex = 878;
             this.Range7_cbo.Tag = "7";
 
-            // 26. Range6_cbo
+            // Range6_cbo
             this.Range6_cbo.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Range6_cbo.Location = new System.Drawing.Point(636, 110);
             this.Range6_cbo.Name = "Range6_cbo";
@@ -329,7 +329,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Range6_cbo.TabIndex = 877;
             this.Range6_cbo.Tag = "6";
 
-            // 27. Range5_cbo
+            // Range5_cbo
             this.Range5_cbo.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Range5_cbo.Location = new System.Drawing.Point(550, 110);
             this.Range5_cbo.Name = "Range5_cbo";
@@ -337,7 +337,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Range5_cbo.TabIndex = 876;
             this.Range5_cbo.Tag = "5";
 
-            // 28. Range4_cbo
+            // Range4_cbo
             this.Range4_cbo.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Range4_cbo.Location = new System.Drawing.Point(464, 110);
             this.Range4_cbo.Name = "Range4_cbo";
@@ -345,7 +345,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Range4_cbo.TabIndex = 875;
             this.Range4_cbo.Tag = "4";
 
-            // 29. Range3_cbo
+            // Range3_cbo
             this.Range3_cbo.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Range3_cbo.Location = new System.Drawing.Point(378, 110);
             this.Range3_cbo.Name = "Range3_cbo";
@@ -353,7 +353,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Range3_cbo.TabIndex = 874;
             this.Range3_cbo.Tag = "3";
 
-            // 30. Range2_cbo
+            // Range2_cbo
             this.Range2_cbo.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Range2_cbo.Location = new System.Drawing.Point(292, 110);
             this.Range2_cbo.Name = "Range2_cbo";
@@ -361,7 +361,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Range2_cbo.TabIndex = 873;
             this.Range2_cbo.Tag = "2";
 
-            // 31. Range1_cbo
+            // Range1_cbo
             this.Range1_cbo.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Range1_cbo.Location = new System.Drawing.Point(206, 110);
             this.Range1_cbo.Name = "Range1_cbo";
@@ -369,7 +369,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Range1_cbo.TabIndex = 872;
             this.Range1_cbo.Tag = "1";
 
-            // 32. Search_btn
+            // Search_btn
             this.Search_btn.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Search_btn.Location = new System.Drawing.Point(808, 64);
             this.Search_btn.Name = "Search_btn";
@@ -378,7 +378,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Search_btn.Text = "Auto Search";
             this.Search_btn.Click += new System.EventHandler(this.Search_btn_Click);
 
-            // 33. Firm7_lab
+            // Firm7_lab
             this.Firm7_lab.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Firm7_lab.Location = new System.Drawing.Point(720, 87);
             this.Firm7_lab.Name = "Firm7_lab";
@@ -387,7 +387,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Firm7_lab.Text = "--";
             this.Firm7_lab.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 
-            // 34. Firm6_lab
+            // Firm6_lab
             this.Firm6_lab.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Firm6_lab.Location = new System.Drawing.Point(634, 87);
             this.Firm6_lab.Name = "Firm6_lab";
@@ -396,7 +396,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Firm6_lab.Text = "--";
             this.Firm6_lab.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 
-            // 35. Firm5_lab
+            // Firm5_lab
             this.Firm5_lab.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Firm5_lab.Location = new System.Drawing.Point(548, 87);
             this.Firm5_lab.Name = "Firm5_lab";
@@ -405,7 +405,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Firm5_lab.Text = "--";
             this.Firm5_lab.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 
-            // 36. Firm4_lab
+            // Firm4_lab
             this.Firm4_lab.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Firm4_lab.Location = new System.Drawing.Point(462, 87);
             this.Firm4_lab.Name = "Firm4_lab";
@@ -414,7 +414,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Firm4_lab.Text = "--";
             this.Firm4_lab.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 
-            // 37. Firm3_lab
+            // Firm3_lab
             this.Firm3_lab.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Firm3_lab.Location = new System.Drawing.Point(376, 87);
             this.Firm3_lab.Name = "Firm3_lab";
@@ -423,7 +423,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Firm3_lab.Text = "--";
             this.Firm3_lab.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 
-            // 38. Firm2_lab
+            // Firm2_lab
             this.Firm2_lab.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Firm2_lab.Location = new System.Drawing.Point(290, 87);
             this.Firm2_lab.Name = "Firm2_lab";
@@ -432,7 +432,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Firm2_lab.Text = "--";
             this.Firm2_lab.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 
-            // 39. Firm1_lab
+            // Firm1_lab
             this.Firm1_lab.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Firm1_lab.Location = new System.Drawing.Point(204, 87);
             this.Firm1_lab.Name = "Firm1_lab";
@@ -441,7 +441,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Firm1_lab.Text = "--";
             this.Firm1_lab.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 
-            // 40. Firm0_lab
+            // Firm0_lab
             this.Firm0_lab.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Firm0_lab.Location = new System.Drawing.Point(118, 87);
             this.Firm0_lab.Name = "Firm0_lab";
@@ -450,7 +450,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Firm0_lab.Text = "--";
             this.Firm0_lab.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 
-            // 41. En7_ckb
+            // En7_ckb
             this.En7_ckb.Font = new System.Drawing.Font("Tahoma", 9f);
             this.En7_ckb.Location = new System.Drawing.Point(752, 64);
             this.En7_ckb.Name = "En7_ckb";
@@ -458,7 +458,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.En7_ckb.TabIndex = 870;
             this.En7_ckb.Tag = "7";
 
-            // 42. En6_ckb
+            // En6_ckb
             this.En6_ckb.Font = new System.Drawing.Font("Tahoma", 9f);
             this.En6_ckb.Location = new System.Drawing.Point(666, 64);
             this.En6_ckb.Name = "En6_ckb";
@@ -466,7 +466,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.En6_ckb.TabIndex = 869;
             this.En6_ckb.Tag = "6";
 
-            // 43. En5_ckb
+            // En5_ckb
             this.En5_ckb.Font = new System.Drawing.Font("Tahoma", 9f);
             this.En5_ckb.Location = new System.Drawing.Point(580, 64);
             this.En5_ckb.Name = "En5_ckb";
@@ -474,7 +474,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.En5_ckb.TabIndex = 868;
             this.En5_ckb.Tag = "5";
 
-            // 44. En4_ckb
+            // En4_ckb
             this.En4_ckb.Font = new System.Drawing.Font("Tahoma", 9f);
             this.En4_ckb.Location = new System.Drawing.Point(494, 64);
             this.En4_ckb.Name = "En4_ckb";
@@ -482,7 +482,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.En4_ckb.TabIndex = 867;
             this.En4_ckb.Tag = "4";
 
-            // 45. En3_ckb
+            // En3_ckb
             this.En3_ckb.Font = new System.Drawing.Font("Tahoma", 9f);
             this.En3_ckb.Location = new System.Drawing.Point(408, 64);
             this.En3_ckb.Name = "En3_ckb";
@@ -490,7 +490,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.En3_ckb.TabIndex = 866;
             this.En3_ckb.Tag = "3";
 
-            // 46. En2_ckb
+            // En2_ckb
             this.En2_ckb.Font = new System.Drawing.Font("Tahoma", 9f);
             this.En2_ckb.Location = new System.Drawing.Point(322, 64);
             this.En2_ckb.Name = "En2_ckb";
@@ -498,7 +498,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.En2_ckb.TabIndex = 865;
             this.En2_ckb.Tag = "2";
 
-            // 47. En1_ckb
+            // En1_ckb
             this.En1_ckb.Font = new System.Drawing.Font("Tahoma", 9f);
             this.En1_ckb.Location = new System.Drawing.Point(236, 64);
             this.En1_ckb.Name = "En1_ckb";
@@ -506,7 +506,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.En1_ckb.TabIndex = 864;
             this.En1_ckb.Tag = "1";
 
-            // 48. En0_ckb
+            // En0_ckb
             this.En0_ckb.Font = new System.Drawing.Font("Tahoma", 9f);
             this.En0_ckb.Location = new System.Drawing.Point(150, 64);
             this.En0_ckb.Name = "En0_ckb";
@@ -514,7 +514,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.En0_ckb.TabIndex = 863;
             this.En0_ckb.Tag = "0";
 
-            // 49. label21 (7)
+            // label21 (7)
             this.label21.Font = new System.Drawing.Font("Tahoma", 9f);
             this.label21.Location = new System.Drawing.Point(720, 41);
             this.label21.Name = "label21";
@@ -523,7 +523,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.label21.Text = "7";
             this.label21.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 
-            // 50. label20 (6)
+            // label20 (6)
             this.label20.Font = new System.Drawing.Font("Tahoma", 9f);
             this.label20.Location = new System.Drawing.Point(634, 41);
             this.label20.Name = "label20";
@@ -532,7 +532,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.label20.Text = "6";
             this.label20.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 
-            // 51. label19 (5)
+            // label19 (5)
             this.label19.Font = new System.Drawing.Font("Tahoma", 9f);
             this.label19.Location = new System.Drawing.Point(548, 41);
             this.label19.Name = "label19";
@@ -541,7 +541,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.label19.Text = "5";
             this.label19.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 
-            // 52. label18 (4)
+            // label18 (4)
             this.label18.Font = new System.Drawing.Font("Tahoma", 9f);
             this.label18.Location = new System.Drawing.Point(462, 41);
             this.label18.Name = "label18";
@@ -550,7 +550,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.label18.Text = "4";
             this.label18.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 
-            // 53. label17 (3)
+            // label17 (3)
             this.label17.Font = new System.Drawing.Font("Tahoma", 9f);
             this.label17.Location = new System.Drawing.Point(376, 41);
             this.label17.Name = "label17";
@@ -559,7 +559,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.label17.Text = "3";
             this.label17.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 
-            // 54. label16 (2)
+            // label16 (2)
             this.label16.Font = new System.Drawing.Font("Tahoma", 9f);
             this.label16.Location = new System.Drawing.Point(290, 41);
             this.label16.Name = "label16";
@@ -568,7 +568,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.label16.Text = "2";
             this.label16.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 
-            // 55. label15 (1)
+            // label15 (1)
             this.label15.Font = new System.Drawing.Font("Tahoma", 9f);
             this.label15.Location = new System.Drawing.Point(204, 41);
             this.label15.Name = "label15";
@@ -577,7 +577,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.label15.Text = "1";
             this.label15.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 
-            // 56. label6 (0)
+            // label6 (0)
             this.label6.Font = new System.Drawing.Font("Tahoma", 9f);
             this.label6.Location = new System.Drawing.Point(118, 41);
             this.label6.Name = "label6";
@@ -586,7 +586,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.label6.Text = "0";
             this.label6.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 
-            // 57. label9 (Slot)
+            // label9 (Slot)
             this.label9.Font = new System.Drawing.Font("Tahoma", 9f);
             this.label9.Location = new System.Drawing.Point(12, 41);
             this.label9.Name = "label9";
@@ -594,7 +594,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.label9.TabIndex = 919;
             this.label9.Text = "Slot";
 
-            // 58. Target0_txt
+            // Target0_txt
             this.Target0_txt.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Target0_txt.Location = new System.Drawing.Point(120, 162);
             this.Target0_txt.Multiline = true;
@@ -603,7 +603,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Target0_txt.TabIndex = 862;
             this.Target0_txt.Tag = "0";
 
-            // 59. Clear_Desc_btn
+            // Clear_Desc_btn
             this.Clear_Desc_btn.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Clear_Desc_btn.Location = new System.Drawing.Point(414, 272);
             this.Clear_Desc_btn.Name = "Clear_Desc_btn";
@@ -612,7 +612,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Clear_Desc_btn.Text = "Clear";
             this.Clear_Desc_btn.Click += new System.EventHandler(this.Clear_Desc_btn_Click);
 
-            // 60. Clear_Data_btn
+            // Clear_Data_btn
             this.Clear_Data_btn.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Clear_Data_btn.Location = new System.Drawing.Point(14, 476);
             this.Clear_Data_btn.Name = "Clear_Data_btn";
@@ -621,7 +621,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Clear_Data_btn.Text = "Clear";
             this.Clear_Data_btn.Click += new System.EventHandler(this.Clear_Data_btn_Click);
 
-            // 61. Exit_btn
+            // Exit_btn
             this.Exit_btn.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Exit_btn.Location = new System.Drawing.Point(788, 476);
             this.Exit_btn.Name = "Exit_btn";
@@ -630,7 +630,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Exit_btn.Text = "Exit";
             this.Exit_btn.Click += new System.EventHandler(this.Exit_btn_Click);
 
-            // 62. Save_btn
+            // Save_btn
             this.Save_btn.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Save_btn.Location = new System.Drawing.Point(120, 476);
             this.Save_btn.Name = "Save_btn";
@@ -639,7 +639,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Save_btn.Text = "Save to txt";
             this.Save_btn.Click += new System.EventHandler(this.Save_btn_Click);
 
-            // 63. Data_list
+            // Data_list
             this.Data_list.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Data_list.ItemHeight = 14;
             this.Data_list.Location = new System.Drawing.Point(14, 298);
@@ -647,7 +647,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Data_list.Size = new System.Drawing.Size(874, 172);
             this.Data_list.TabIndex = 857;
 
-            // 64. Start_btn
+            // Start_btn
             this.Start_btn.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Start_btn.Location = new System.Drawing.Point(120, 272);
             this.Start_btn.Name = "Start_btn";
@@ -656,7 +656,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Start_btn.Text = "Start";
             this.Start_btn.Click += new System.EventHandler(this.Start_btn_Click);
 
-            // 65. Set_btn
+            // Set_btn
             this.Set_btn.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Set_btn.Location = new System.Drawing.Point(14, 272);
             this.Set_btn.Name = "Set_btn";
@@ -665,7 +665,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Set_btn.Text = "Set";
             this.Set_btn.Click += new System.EventHandler(this.Set_btn_Click);
 
-            // 66. label8 (Target Count)
+            // label8 (Target Count)
             this.label8.Font = new System.Drawing.Font("Tahoma", 9f);
             this.label8.Location = new System.Drawing.Point(12, 162);
             this.label8.Name = "label8";
@@ -673,7 +673,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.label8.TabIndex = 920;
             this.label8.Text = "Target Count";
 
-            // 67. Source_cbo
+            // Source_cbo
             this.Source_cbo.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Source_cbo.Location = new System.Drawing.Point(120, 213);
             this.Source_cbo.Name = "Source_cbo";
@@ -681,7 +681,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Source_cbo.TabIndex = 854;
             this.Source_cbo.SelectedIndexChanged += new System.EventHandler(this.Source_cbo_SelectedIndexChanged);
 
-            // 68. Source_lab
+            // Source_lab
             this.Source_lab.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Source_lab.Location = new System.Drawing.Point(12, 213);
             this.Source_lab.Name = "Source_lab";
@@ -689,7 +689,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Source_lab.TabIndex = 921;
             this.Source_lab.Text = "Source Type";
 
-            // 69. label3 (Trig Mode)
+            // label3 (Trig Mode)
             this.label3.Font = new System.Drawing.Font("Tahoma", 9f);
             this.label3.Location = new System.Drawing.Point(12, 187);
             this.label3.Name = "label3";
@@ -697,7 +697,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.label3.TabIndex = 922;
             this.label3.Text = "Trig Mode";
 
-            // 70. ChCnt0_cbo
+            // ChCnt0_cbo
             this.ChCnt0_cbo.Font = new System.Drawing.Font("Tahoma", 9f);
             this.ChCnt0_cbo.Location = new System.Drawing.Point(120, 136);
             this.ChCnt0_cbo.Name = "ChCnt0_cbo";
@@ -705,7 +705,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.ChCnt0_cbo.TabIndex = 853;
             this.ChCnt0_cbo.Tag = "0";
 
-            // 71. label5 (Channel Count)
+            // label5 (Channel Count)
             this.label5.Font = new System.Drawing.Font("Tahoma", 9f);
             this.label5.Location = new System.Drawing.Point(12, 136);
             this.label5.Name = "label5";
@@ -713,7 +713,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.label5.TabIndex = 923;
             this.label5.Text = "Channel Count";
 
-            // 72. Description_list
+            // Description_list
             this.Description_list.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Description_list.ItemHeight = 14;
             this.Description_list.Location = new System.Drawing.Point(520, 192);
@@ -721,7 +721,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Description_list.Size = new System.Drawing.Size(368, 88);
             this.Description_list.TabIndex = 852;
 
-            // 73. label14 (Library Date)
+            // label14 (Library Date)
             this.label14.Font = new System.Drawing.Font("Tahoma", 9f);
             this.label14.Location = new System.Drawing.Point(237, 9);
             this.label14.Name = "label14";
@@ -729,7 +729,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.label14.TabIndex = 924;
             this.label14.Text = "Library Date";
 
-            // 74. LibDate_txt
+            // LibDate_txt
             this.LibDate_txt.BackColor = System.Drawing.Color.White;
             this.LibDate_txt.Font = new System.Drawing.Font("Tahoma", 9f);
             this.LibDate_txt.Location = new System.Drawing.Point(343, 9);
@@ -737,7 +737,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.LibDate_txt.Size = new System.Drawing.Size(100, 20);
             this.LibDate_txt.TabIndex = 925;
 
-            // 75. label13 (Range)
+            // label13 (Range)
             this.label13.Font = new System.Drawing.Font("Tahoma", 9f);
             this.label13.Location = new System.Drawing.Point(12, 110);
             this.label13.Name = "label13";
@@ -745,7 +745,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.label13.TabIndex = 926;
             this.label13.Text = "Range";
 
-            // 76. label4 (Firmware)
+            // label4 (Firmware)
             this.label4.Font = new System.Drawing.Font("Tahoma", 9f);
             this.label4.Location = new System.Drawing.Point(12, 87);
             this.label4.Name = "label4";
@@ -753,7 +753,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.label4.TabIndex = 927;
             this.label4.Text = "Firmware";
 
-            // 77. LibVer_txt
+            // LibVer_txt
             this.LibVer_txt.BackColor = System.Drawing.Color.White;
             this.LibVer_txt.Font = new System.Drawing.Font("Tahoma", 9f);
             this.LibVer_txt.Location = new System.Drawing.Point(118, 9);
@@ -761,7 +761,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.LibVer_txt.Size = new System.Drawing.Size(100, 20);
             this.LibVer_txt.TabIndex = 928;
 
-            // 78. label2 (Library Version)
+            // label2 (Library Version)
             this.label2.Font = new System.Drawing.Font("Tahoma", 9f);
             this.label2.Location = new System.Drawing.Point(12, 9);
             this.label2.Name = "label2";
@@ -769,7 +769,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.label2.TabIndex = 929;
             this.label2.Text = "Library Version";
 
-            // 79. Range0_cbo
+            // Range0_cbo
             this.Range0_cbo.Font = new System.Drawing.Font("Tahoma", 9f);
             this.Range0_cbo.Location = new System.Drawing.Point(120, 110);
             this.Range0_cbo.Name = "Range0_cbo";
@@ -777,7 +777,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.Range0_cbo.TabIndex = 851;
             this.Range0_cbo.Tag = "0";
 
-            // 80. label1 (Enable)
+            // label1 (Enable)
             this.label1.Font = new System.Drawing.Font("Tahoma", 9f);
             this.label1.Location = new System.Drawing.Point(12, 64);
             this.label1.Name = "label1";
@@ -785,7 +785,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             this.label1.TabIndex = 930;
             this.label1.Text = "Enable";
 
-            // 81. Form1
+            // Form1
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(902, 505);
