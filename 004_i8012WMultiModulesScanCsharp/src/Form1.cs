@@ -320,15 +320,15 @@ namespace i8012W_Multi_Modules_Scan_Csharp
 
         private void Range_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int ch = 0;
+            int slot = 0;
 
-            ch = int.Parse(((ComboBox)sender).Tag.ToString());
+            slot = int.Parse(((ComboBox)sender).Tag.ToString());
 
-            if (slotarr[ch] == 1)
+            if (slotarr[slot] == 1)
             {
                 // The combo index is the range code sent to the card: 0 is the first entry in
                 // RangeStr, 1 the second.
-                rangearr[ch] = ((ComboBox)sender).SelectedIndex;
+                rangearr[slot] = ((ComboBox)sender).SelectedIndex;
             }
             else
             {
@@ -358,15 +358,15 @@ namespace i8012W_Multi_Modules_Scan_Csharp
 
         private void ChCnt_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int ch = 0;
+            int slot = 0;
 
-            ch = int.Parse(((ComboBox)sender).Tag.ToString());
+            slot = int.Parse(((ComboBox)sender).Tag.ToString());
 
-            if (slotarr[ch] == 1)
+            if (slotarr[slot] == 1)
             {
                 // The stored count is the index plus 1. An index of -1 would store 0, which the
                 // divisions in Start_btn_Click and Show_AI use as a divisor.
-                chcntarr[ch] = ((ComboBox)sender).SelectedIndex + 1;
+                chcntarr[slot] = ((ComboBox)sender).SelectedIndex + 1;
             }
             else
             {
@@ -394,13 +394,13 @@ namespace i8012W_Multi_Modules_Scan_Csharp
 
         private void Target_TextChanged(object sender, EventArgs e)
         {
-            int ch = 0;
+            int slot = 0;
 
-            ch = int.Parse(((TextBox)sender).Tag.ToString());
+            slot = int.Parse(((TextBox)sender).Tag.ToString());
 
             // Empty text is let through, so clearing the box here does not loop back into the
             // message.
-            if (slotarr[ch] != 1 && ((TextBox)sender).Text != "")
+            if (slotarr[slot] != 1 && ((TextBox)sender).Text != "")
             {
                 MessageBox.Show("No module on slot " + ((TextBox)sender).Tag.ToString());
                 ((TextBox)sender).Text = "";
@@ -680,35 +680,35 @@ namespace i8012W_Multi_Modules_Scan_Csharp
         /// <summary>
         /// Reader thread for slot 0. It runs until the target is met, the read returns -2, or
         /// Thread_flag[0] is cleared. Any other return code simply retries. The seven methods below
-        /// differ only in the channel value.
+        /// differ only in the slot value.
         /// </summary>
         private void Read_Data_slot0()
         {
 
             int ret = 0;
-            int channel = 0;
+            int slot = 0;
             int i = 0;
             short[] temp_Data = new short[2100];
             short remaincount = 0;
 
-            totalcount[channel] = 0x00;
+            totalcount[slot] = 0x00;
             while (true)
             {
-                if (Thread_flag[channel] == true)
+                if (Thread_flag[slot] == true)
                 {
 
                     // Each read asks only for the samples still missing, targetarr minus
                     // totalcount. remaincount comes back as the number actually copied into
                     // temp_Data.
-                    ret = pac8012W.ReadFIFONonBlock(channel, temp_Data, targetarr[channel] - totalcount[channel], ref remaincount);
+                    ret = pac8012W.ReadFIFONonBlock(slot, temp_Data, targetarr[slot] - totalcount[slot], ref remaincount);
                     // On -2 the slot's scan is stopped and the loop exits short of the target.
                     // Show_AI then sees totalcount below targetarr and shows the FIFO-full message
                     // instead of data.
                     if (ret == -2)
                     {
-                        pac8012W.StopMagicScan(channel);
-                        threadstatusarr[channel] = ret;
-                        Thread_flag[channel] = false;
+                        pac8012W.StopMagicScan(slot);
+                        threadstatusarr[slot] = ret;
+                        Thread_flag[slot] = false;
                         break;
 
                     }
@@ -718,17 +718,17 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                         {
                             // New samples are appended after the ones already collected, so
                             // RawData fills in arrival order.
-                            RawData[channel][i + totalcount[channel]] = temp_Data[i];
+                            RawData[slot][i + totalcount[slot]] = temp_Data[i];
                         }
 
-                        totalcount[channel] = totalcount[channel] + (uint)remaincount;
+                        totalcount[slot] = totalcount[slot] + (uint)remaincount;
                         // The count can overshoot only within the rounded-up buffer. Reaching it
                         // stops the card's scan before the worker reports 0.
-                        if (totalcount[channel] >= targetarr[channel])
+                        if (totalcount[slot] >= targetarr[slot])
                         {
-                            pac8012W.StopMagicScan(channel);
-                            threadstatusarr[channel] = 0;
-                            Thread_flag[channel] = false;
+                            pac8012W.StopMagicScan(slot);
+                            threadstatusarr[slot] = 0;
+                            Thread_flag[slot] = false;
                             break;
                         }
                     }
@@ -744,23 +744,23 @@ namespace i8012W_Multi_Modules_Scan_Csharp
         {
 
             int ret = 0;
-            int channel = 1;
+            int slot = 1;
             int i = 0;
             short[] temp_Data = new short[2100];
             short remaincount = 0;
 
-            totalcount[channel] = 0x00;
+            totalcount[slot] = 0x00;
             while (true)
             {
-                if (Thread_flag[channel] == true)
+                if (Thread_flag[slot] == true)
                 {
 
-                    ret = pac8012W.ReadFIFONonBlock(channel, temp_Data, targetarr[channel] - totalcount[channel], ref remaincount);
+                    ret = pac8012W.ReadFIFONonBlock(slot, temp_Data, targetarr[slot] - totalcount[slot], ref remaincount);
                     if (ret == -2)
                     {
-                        pac8012W.StopMagicScan(channel);
-                        threadstatusarr[channel] = ret;
-                        Thread_flag[channel] = false;
+                        pac8012W.StopMagicScan(slot);
+                        threadstatusarr[slot] = ret;
+                        Thread_flag[slot] = false;
                         break;
 
                     }
@@ -768,15 +768,15 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                     {
                         for (i = 0; i < remaincount; i++)
                         {
-                            RawData[channel][i + totalcount[channel]] = temp_Data[i];
+                            RawData[slot][i + totalcount[slot]] = temp_Data[i];
                         }
 
-                        totalcount[channel] = totalcount[channel] + (uint)remaincount;
-                        if (totalcount[channel] >= targetarr[channel])
+                        totalcount[slot] = totalcount[slot] + (uint)remaincount;
+                        if (totalcount[slot] >= targetarr[slot])
                         {
-                            pac8012W.StopMagicScan(channel);
-                            threadstatusarr[channel] = 0;
-                            Thread_flag[channel] = false;
+                            pac8012W.StopMagicScan(slot);
+                            threadstatusarr[slot] = 0;
+                            Thread_flag[slot] = false;
                             break;
                         }
                     }
@@ -792,23 +792,23 @@ namespace i8012W_Multi_Modules_Scan_Csharp
         {
 
             int ret = 0;
-            int channel = 2;
+            int slot = 2;
             int i = 0;
             short[] temp_Data = new short[2100];
             short remaincount = 0;
 
-            totalcount[channel] = 0x00;
+            totalcount[slot] = 0x00;
             while (true)
             {
-                if (Thread_flag[channel] == true)
+                if (Thread_flag[slot] == true)
                 {
 
-                    ret = pac8012W.ReadFIFONonBlock(channel, temp_Data, targetarr[channel] - totalcount[channel], ref remaincount);
+                    ret = pac8012W.ReadFIFONonBlock(slot, temp_Data, targetarr[slot] - totalcount[slot], ref remaincount);
                     if (ret == -2)
                     {
-                        pac8012W.StopMagicScan(channel);
-                        threadstatusarr[channel] = ret;
-                        Thread_flag[channel] = false;
+                        pac8012W.StopMagicScan(slot);
+                        threadstatusarr[slot] = ret;
+                        Thread_flag[slot] = false;
                         break;
 
                     }
@@ -816,15 +816,15 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                     {
                         for (i = 0; i < remaincount; i++)
                         {
-                            RawData[channel][i + totalcount[channel]] = temp_Data[i];
+                            RawData[slot][i + totalcount[slot]] = temp_Data[i];
                         }
 
-                        totalcount[channel] = totalcount[channel] + (uint)remaincount;
-                        if (totalcount[channel] >= targetarr[channel])
+                        totalcount[slot] = totalcount[slot] + (uint)remaincount;
+                        if (totalcount[slot] >= targetarr[slot])
                         {
-                            pac8012W.StopMagicScan(channel);
-                            threadstatusarr[channel] = 0;
-                            Thread_flag[channel] = false;
+                            pac8012W.StopMagicScan(slot);
+                            threadstatusarr[slot] = 0;
+                            Thread_flag[slot] = false;
                             break;
                         }
                     }
@@ -840,23 +840,23 @@ namespace i8012W_Multi_Modules_Scan_Csharp
         {
 
             int ret = 0;
-            int channel = 3;
+            int slot = 3;
             int i = 0;
             short[] temp_Data = new short[2100];
             short remaincount = 0;
 
-            totalcount[channel] = 0x00;
+            totalcount[slot] = 0x00;
             while (true)
             {
-                if (Thread_flag[channel] == true)
+                if (Thread_flag[slot] == true)
                 {
 
-                    ret = pac8012W.ReadFIFONonBlock(channel, temp_Data, targetarr[channel] - totalcount[channel], ref remaincount);
+                    ret = pac8012W.ReadFIFONonBlock(slot, temp_Data, targetarr[slot] - totalcount[slot], ref remaincount);
                     if (ret == -2)
                     {
-                        pac8012W.StopMagicScan(channel);
-                        threadstatusarr[channel] = ret;
-                        Thread_flag[channel] = false;
+                        pac8012W.StopMagicScan(slot);
+                        threadstatusarr[slot] = ret;
+                        Thread_flag[slot] = false;
                         break;
 
                     }
@@ -864,15 +864,15 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                     {
                         for (i = 0; i < remaincount; i++)
                         {
-                            RawData[channel][i + totalcount[channel]] = temp_Data[i];
+                            RawData[slot][i + totalcount[slot]] = temp_Data[i];
                         }
 
-                        totalcount[channel] = totalcount[channel] + (uint)remaincount;
-                        if (totalcount[channel] >= targetarr[channel])
+                        totalcount[slot] = totalcount[slot] + (uint)remaincount;
+                        if (totalcount[slot] >= targetarr[slot])
                         {
-                            pac8012W.StopMagicScan(channel);
-                            threadstatusarr[channel] = 0;
-                            Thread_flag[channel] = false;
+                            pac8012W.StopMagicScan(slot);
+                            threadstatusarr[slot] = 0;
+                            Thread_flag[slot] = false;
                             break;
                         }
                     }
@@ -888,23 +888,23 @@ namespace i8012W_Multi_Modules_Scan_Csharp
         {
 
             int ret = 0;
-            int channel = 4;
+            int slot = 4;
             int i = 0;
             short[] temp_Data = new short[2100];
             short remaincount = 0;
 
-            totalcount[channel] = 0x00;
+            totalcount[slot] = 0x00;
             while (true)
             {
-                if (Thread_flag[channel] == true)
+                if (Thread_flag[slot] == true)
                 {
 
-                    ret = pac8012W.ReadFIFONonBlock(channel, temp_Data, targetarr[channel] - totalcount[channel], ref remaincount);
+                    ret = pac8012W.ReadFIFONonBlock(slot, temp_Data, targetarr[slot] - totalcount[slot], ref remaincount);
                     if (ret == -2)
                     {
-                        pac8012W.StopMagicScan(channel);
-                        threadstatusarr[channel] = ret;
-                        Thread_flag[channel] = false;
+                        pac8012W.StopMagicScan(slot);
+                        threadstatusarr[slot] = ret;
+                        Thread_flag[slot] = false;
                         break;
 
                     }
@@ -912,15 +912,15 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                     {
                         for (i = 0; i < remaincount; i++)
                         {
-                            RawData[channel][i + totalcount[channel]] = temp_Data[i];
+                            RawData[slot][i + totalcount[slot]] = temp_Data[i];
                         }
 
-                        totalcount[channel] = totalcount[channel] + (uint)remaincount;
-                        if (totalcount[channel] >= targetarr[channel])
+                        totalcount[slot] = totalcount[slot] + (uint)remaincount;
+                        if (totalcount[slot] >= targetarr[slot])
                         {
-                            pac8012W.StopMagicScan(channel);
-                            threadstatusarr[channel] = 0;
-                            Thread_flag[channel] = false;
+                            pac8012W.StopMagicScan(slot);
+                            threadstatusarr[slot] = 0;
+                            Thread_flag[slot] = false;
                             break;
                         }
                     }
@@ -936,23 +936,23 @@ namespace i8012W_Multi_Modules_Scan_Csharp
         {
 
             int ret = 0;
-            int channel = 5;
+            int slot = 5;
             int i = 0;
             short[] temp_Data = new short[2100];
             short remaincount = 0;
 
-            totalcount[channel] = 0x00;
+            totalcount[slot] = 0x00;
             while (true)
             {
-                if (Thread_flag[channel] == true)
+                if (Thread_flag[slot] == true)
                 {
 
-                    ret = pac8012W.ReadFIFONonBlock(channel, temp_Data, targetarr[channel] - totalcount[channel], ref remaincount);
+                    ret = pac8012W.ReadFIFONonBlock(slot, temp_Data, targetarr[slot] - totalcount[slot], ref remaincount);
                     if (ret == -2)
                     {
-                        pac8012W.StopMagicScan(channel);
-                        threadstatusarr[channel] = ret;
-                        Thread_flag[channel] = false;
+                        pac8012W.StopMagicScan(slot);
+                        threadstatusarr[slot] = ret;
+                        Thread_flag[slot] = false;
                         break;
 
                     }
@@ -960,15 +960,15 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                     {
                         for (i = 0; i < remaincount; i++)
                         {
-                            RawData[channel][i + totalcount[channel]] = temp_Data[i];
+                            RawData[slot][i + totalcount[slot]] = temp_Data[i];
                         }
 
-                        totalcount[channel] = totalcount[channel] + (uint)remaincount;
-                        if (totalcount[channel] >= targetarr[channel])
+                        totalcount[slot] = totalcount[slot] + (uint)remaincount;
+                        if (totalcount[slot] >= targetarr[slot])
                         {
-                            pac8012W.StopMagicScan(channel);
-                            threadstatusarr[channel] = 0;
-                            Thread_flag[channel] = false;
+                            pac8012W.StopMagicScan(slot);
+                            threadstatusarr[slot] = 0;
+                            Thread_flag[slot] = false;
                             break;
                         }
                     }
@@ -984,23 +984,23 @@ namespace i8012W_Multi_Modules_Scan_Csharp
         {
 
             int ret = 0;
-            int channel = 6;
+            int slot = 6;
             int i = 0;
             short[] temp_Data = new short[2100];
             short remaincount = 0;
 
-            totalcount[channel] = 0x00;
+            totalcount[slot] = 0x00;
             while (true)
             {
-                if (Thread_flag[channel] == true)
+                if (Thread_flag[slot] == true)
                 {
 
-                    ret = pac8012W.ReadFIFONonBlock(channel, temp_Data, targetarr[channel] - totalcount[channel], ref remaincount);
+                    ret = pac8012W.ReadFIFONonBlock(slot, temp_Data, targetarr[slot] - totalcount[slot], ref remaincount);
                     if (ret == -2)
                     {
-                        pac8012W.StopMagicScan(channel);
-                        threadstatusarr[channel] = ret;
-                        Thread_flag[channel] = false;
+                        pac8012W.StopMagicScan(slot);
+                        threadstatusarr[slot] = ret;
+                        Thread_flag[slot] = false;
                         break;
 
                     }
@@ -1008,15 +1008,15 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                     {
                         for (i = 0; i < remaincount; i++)
                         {
-                            RawData[channel][i + totalcount[channel]] = temp_Data[i];
+                            RawData[slot][i + totalcount[slot]] = temp_Data[i];
                         }
 
-                        totalcount[channel] = totalcount[channel] + (uint)remaincount;
-                        if (totalcount[channel] >= targetarr[channel])
+                        totalcount[slot] = totalcount[slot] + (uint)remaincount;
+                        if (totalcount[slot] >= targetarr[slot])
                         {
-                            pac8012W.StopMagicScan(channel);
-                            threadstatusarr[channel] = 0;
-                            Thread_flag[channel] = false;
+                            pac8012W.StopMagicScan(slot);
+                            threadstatusarr[slot] = 0;
+                            Thread_flag[slot] = false;
                             break;
                         }
                     }
@@ -1032,23 +1032,23 @@ namespace i8012W_Multi_Modules_Scan_Csharp
         {
 
             int ret = 0;
-            int channel = 7;
+            int slot = 7;
             int i = 0;
             short[] temp_Data = new short[2100];
             short remaincount = 0;
 
-            totalcount[channel] = 0x00;
+            totalcount[slot] = 0x00;
             while (true)
             {
-                if (Thread_flag[channel] == true)
+                if (Thread_flag[slot] == true)
                 {
 
-                    ret = pac8012W.ReadFIFONonBlock(channel, temp_Data, targetarr[channel] - totalcount[channel], ref remaincount);
+                    ret = pac8012W.ReadFIFONonBlock(slot, temp_Data, targetarr[slot] - totalcount[slot], ref remaincount);
                     if (ret == -2)
                     {
-                        pac8012W.StopMagicScan(channel);
-                        threadstatusarr[channel] = ret;
-                        Thread_flag[channel] = false;
+                        pac8012W.StopMagicScan(slot);
+                        threadstatusarr[slot] = ret;
+                        Thread_flag[slot] = false;
                         break;
 
                     }
@@ -1056,15 +1056,15 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                     {
                         for (i = 0; i < remaincount; i++)
                         {
-                            RawData[channel][i + totalcount[channel]] = temp_Data[i];
+                            RawData[slot][i + totalcount[slot]] = temp_Data[i];
                         }
 
-                        totalcount[channel] = totalcount[channel] + (uint)remaincount;
-                        if (totalcount[channel] >= targetarr[channel])
+                        totalcount[slot] = totalcount[slot] + (uint)remaincount;
+                        if (totalcount[slot] >= targetarr[slot])
                         {
-                            pac8012W.StopMagicScan(channel);
-                            threadstatusarr[channel] = 0;
-                            Thread_flag[channel] = false;
+                            pac8012W.StopMagicScan(slot);
+                            threadstatusarr[slot] = 0;
+                            Thread_flag[slot] = false;
                             break;
                         }
                     }
