@@ -516,7 +516,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
 
             int i = 0;
             int j = 0;
-            int temp = 0;
+            int running_slots = 0;
             uint loopcnt = 0x00;
 
             // Every enabled slot needs a channel count, which the sizes below divide by, and a
@@ -616,10 +616,10 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                     threadstatusarr[i] = 1;
                     Threads[i].Start();
 
-                    // temp is a bitmask of the slots that were started. Slots 0 and 2 give 0b101 =
-                    // 5. The polling loop below clears a bit once that slot's worker reports a
-                    // status other than 1.
-                    temp |= (1 << i);
+                    // running_slots is a bitmask of the slots that were started. Slots 0 and 2 give
+                    // 0b101 = 5. The polling loop below clears a bit once that slot's worker reports
+                    // a status other than 1.
+                    running_slots |= (1 << i);
                 }
 
             }
@@ -642,10 +642,10 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                         // Workers set threadstatusarr to 0 when they reach the target and to -2
                         // when the read returns -2. Both clear the slot's bit.
                         if (threadstatusarr[i] != 1)
-                            temp &= ~(1 << i);
+                            running_slots &= ~(1 << i);
                     }
                 }
-                if (temp == 0)
+                if (running_slots == 0)
                 {
                     flag = false;
                     // This runs only once every started slot has left status 1, and only for
@@ -1080,7 +1080,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
         {
             int i = 0, j = 0, k = 0;
             uint m = 0;
-            string a = "";
+            string ShowStr = "";
             uint loopcnt = 0x00;
             for (i = 0; i < 8; i++)
             {
@@ -1090,8 +1090,8 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                     // and floatData are not filled from an incomplete buffer.
                     if (totalcount[i] < targetarr[i])
                     {
-                        a = string.Format("Slot {0} FIFO full!! Please use a lower rate and try again", i);
-                        MessageBox.Show(a);
+                        ShowStr = string.Format("Slot {0} FIFO full!! Please use a lower rate and try again", i);
+                        MessageBox.Show(ShowStr);
                     }
                     else
                     {
@@ -1124,17 +1124,17 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                         }
                         for (m = 0; m < loopcnt; m++)
                         {
-                            a = "[" + m.ToString("0000") + "] ";
+                            ShowStr = "[" + m.ToString("0000") + "] ";
                             for (k = 0; k < chcntarr[i]; k++)
                             {
                                 // k is always below chcnt, so this holds only for the last
                                 // channel, which then gets no trailing separator.
                                 if ((k % chcntarr[i]) == (chcntarr[i] - 1))
-                                    a = a + "CH_" + k + " " + HexData[i][k][m].ToString("X") + " " + floatData[i][k][m].ToString("00.000");
+                                    ShowStr = ShowStr + "CH_" + k + " " + HexData[i][k][m].ToString("X") + " " + floatData[i][k][m].ToString("00.000");
                                 else
-                                    a = a + "CH_" + k + " " + HexData[i][k][m].ToString("X") + " " + floatData[i][k][m].ToString("00.000") + ", ";
+                                    ShowStr = ShowStr + "CH_" + k + " " + HexData[i][k][m].ToString("X") + " " + floatData[i][k][m].ToString("00.000") + ", ";
                             }
-                            Data_list.Items.Add(string.Format(a));
+                            Data_list.Items.Add(ShowStr);
                             Application.DoEvents();
                         }
                     }
