@@ -76,7 +76,7 @@ namespace i8012W_Calibrate_AI
 
             if (Slot_Index_cob.SelectedIndex != -1)
             {
-                status = pac8012W.Init((short)Slot_Index_cob.SelectedIndex);
+                status = pac8012W.Init(Slot_Index_cob.SelectedIndex);
                 if (status == 0)
                 {
                     // slot changes only when Init succeeds. After a failure, the previous slot
@@ -108,8 +108,8 @@ namespace i8012W_Calibrate_AI
         private void Range_cmb_SelectedIndexChanged(object sender, EventArgs e)
         {
             short i;
-            ushort status=0;
-            short status1 = 0;
+            ushort gval = 0;
+            short oval = 0;
 
             if (Range_cmb.SelectedIndex != -1)
             {
@@ -119,14 +119,13 @@ namespace i8012W_Calibrate_AI
 
                 for (i = 0; i < 8; i++)
                 {
-                    // status and status1 receive the gain and offset values, not result codes.
-                    pac8012W.ReadGainOffset(slot, i, gain, ref status, ref status1);
-                    U_G_Val[i].Text = status.ToString();
-                    U_O_Val[i].Text = status1.ToString();
+                    pac8012W.ReadGainOffset(slot, i, gain, ref gval, ref oval);
+                    U_G_Val[i].Text = gval.ToString();
+                    U_O_Val[i].Text = oval.ToString();
 
-                    CAL.ReadDefaultGainOffset(slot, i, gain, ref status, ref status1);
-                    D_G_Val[i].Text = status.ToString();
-                    D_O_Val[i].Text = status1.ToString();
+                    CAL.ReadDefaultGainOffset(slot, i, gain, ref gval, ref oval);
+                    D_G_Val[i].Text = gval.ToString();
+                    D_O_Val[i].Text = oval.ToString();
                 }
 
                 // ch is 0 until a channel is picked.
@@ -138,8 +137,8 @@ namespace i8012W_Calibrate_AI
         private void Restore_btn_Click(object sender, EventArgs e)
         {
             short i;
-            ushort status = 0;
-            short status1 = 0;
+            ushort gval = 0;
+            short oval = 0;
 
             if (MessageBox.Show("Are you sure to restore defaults?", "Restore Checking", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
@@ -147,9 +146,9 @@ namespace i8012W_Calibrate_AI
 
                 for (i = 0; i < 8; i++)
                 {
-                    pac8012W.ReadGainOffset(slot, i, gain, ref status, ref status1);
-                    U_G_Val[i].Text = status.ToString();
-                    U_O_Val[i].Text = status1.ToString();
+                    pac8012W.ReadGainOffset(slot, i, gain, ref gval, ref oval);
+                    U_G_Val[i].Text = gval.ToString();
+                    U_O_Val[i].Text = oval.ToString();
                 }
 
                 O_G_txt.Text = U_G_Val[ch].Text;
@@ -160,17 +159,17 @@ namespace i8012W_Calibrate_AI
 
         private void Read_P_btn_Click(object sender, EventArgs e)
         {
-            short[] temp = new short[8];
+            short[] raw = new short[8];
 
             if (x0_txt.Text != "")
             {
                 x0 = float.Parse(x0_txt.Text);
-                // Reads all 8 channels into temp, which must hold at least 8 entries, then picks
+                // Reads all 8 channels into raw, which must hold at least 8 entries, then picks
                 // the selected channel.
-                CAL.ReadADRaw(slot, 8, gain, temp);
+                CAL.ReadADRaw(slot, 8, gain, raw);
                 // Converts the raw count to volts. Example: 31130 on the ±10 V range gives 31130 /
                 // 32767 * 10 ≈ 9.50 V.
-                y0 = ((float)(temp[ch]) / 0x7FFF) * range_val[gain];
+                y0 = ((float)raw[ch] / 0x7FFF) * range_val[gain];
                 y0_txt.Text = y0.ToString();
             }
             else
@@ -179,13 +178,13 @@ namespace i8012W_Calibrate_AI
 
         private void Read_N_btn_Click(object sender, EventArgs e)
         {
-            short[] temp = new short[8];
+            short[] raw = new short[8];
 
             if (x1_txt.Text != "")
             {
                 x1 = float.Parse(x1_txt.Text);
-                CAL.ReadADRaw(slot, 8, gain, temp);
-                y1 = ((float)(temp[ch]) / 0x7FFF) * range_val[gain];
+                CAL.ReadADRaw(slot, 8, gain, raw);
+                y1 = ((float)raw[ch] / 0x7FFF) * range_val[gain];
                 y1_txt.Text = y1.ToString();
 
                 // Uses x0 and y0 from the positive read, so the positive read must come first. If
@@ -195,12 +194,12 @@ namespace i8012W_Calibrate_AI
                 // The offset in volts is turned into raw counts, the unit the module adds it in.
                 // The 0.5 is added so that the truncating cast to short below rounds positive
                 // values to the nearest whole number.
-                oval_f32 = (x1 - gval_f32 * y1) / range_val[gain] * 0x7FFF + (float)0.5;
+                oval_f32 = (x1 - gval_f32 * y1) / range_val[gain] * 0x7FFF + 0.5f;
 
                 // Gain is stored as a Q15 value where 32768 means 1.0, so 1.0556 becomes 34588.
                 // Only gains in [0, 2) fit in a ushort.
-                New_Gain_val = (ushort)(gval_f32 * ((float)0x8000));
-                New_Offset_val = (short)(oval_f32);
+                New_Gain_val = (ushort)(gval_f32 * 0x8000);
+                New_Offset_val = (short)oval_f32;
 
                 N_G_txt.Text = New_Gain_val.ToString();
                 N_O_txt.Text = New_Offset_val.ToString();
@@ -211,39 +210,39 @@ namespace i8012W_Calibrate_AI
 
         private void Test_btn_Click(object sender, EventArgs e)
         {
-            float t_data1=0;
-            short[] t_data2 = new short[8];
-            int t_data3=0;
+            float ai_volts = 0;
+            short[] raw = new short[8];
+            int new_count = 0;
             
-            CAL.ReadADRaw(slot, 8, gain, t_data2);
+            CAL.ReadADRaw(slot, 8, gain, raw);
 
             // The product always fits in an int: 32767 * 65535 = 2,147,385,345. Example: 20000 *
             // 34588 >> 15 = 21111.
-            t_data3 = t_data2[ch] * New_Gain_val;
-            t_data3 = t_data3 >> 15;
-            t_data3 = t_data3 + New_Offset_val;
+            new_count = raw[ch] * New_Gain_val;
+            new_count = new_count >> 15;
+            new_count = new_count + New_Offset_val;
 
             // Clamps the result to the 16-bit signed range the raw counts use.
-            if (t_data3 > 32767)
-                t_data3 = 32767;
-            else if (t_data3 < -32768)
-                t_data3 = -32768;
+            if (new_count > 32767)
+                new_count = 32767;
+            else if (new_count < -32768)
+                new_count = -32768;
 
             // Uses the same scaling as the Read buttons so the two results can be compared
             // directly.
-            N_txt.Text = (((float)(t_data3) / 32767) * range_val[gain]).ToString();
+            N_txt.Text = (((float)new_count / 32767) * range_val[gain]).ToString();
 
             // ReadAI applies the gain and offset stored in the module, so this shows the
             // uncalibrated-by-new-values result beside the new one.
-            pac8012W.ReadAI(slot, ch, gain, ref t_data1);
-            O_txt.Text = t_data1.ToString(); 
+            pac8012W.ReadAI(slot, ch, gain, ref ai_volts);
+            O_txt.Text = ai_volts.ToString(); 
         }
 
         private void Save_btn_Click(object sender, EventArgs e)
         {
             short status=0;
-            ushort temp = 0;
-            short temp1 = 0;
+            ushort gval = 0;
+            short oval = 0;
 
             if (MessageBox.Show("Are you sure to save new settings?", "Sace Checking", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
@@ -255,12 +254,12 @@ namespace i8012W_Calibrate_AI
 
 					// Reads the values back from the module so the display shows what was actually
 					// stored.
-					pac8012W.ReadGainOffset(slot, ch, gain, ref temp, ref temp1);
-					U_G_Val[ch].Text = temp.ToString();
-					U_O_Val[ch].Text = temp1.ToString();
+					pac8012W.ReadGainOffset(slot, ch, gain, ref gval, ref oval);
+					U_G_Val[ch].Text = gval.ToString();
+					U_O_Val[ch].Text = oval.ToString();
 
-                    O_G_txt.Text = temp.ToString();
-                    O_O_txt.Text = temp1.ToString();
+                    O_G_txt.Text = gval.ToString();
+                    O_O_txt.Text = oval.ToString();
                 }
                 else
                     MessageBox.Show("Save failed!!");
