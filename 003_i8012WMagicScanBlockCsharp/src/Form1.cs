@@ -125,7 +125,7 @@ namespace i8012W_MagicScan_Block_Csharp
         {
             int err = 0;
             Int16 i = 0;
-            string err_msg = "";
+            string find_msg = "";
             // Index 8 is the "Auto Search" entry added in Form1_Load.
             slot = Slot_cbo.SelectedIndex;
             if (slot == 8)      //Auto Search
@@ -136,8 +136,8 @@ namespace i8012W_MagicScan_Block_Csharp
                     if(err == 0)
                     {
                         slot = i;
-                        err_msg = string.Format("Find Module on slot {0}", slot);
-                        MessageBox.Show(err_msg);
+                        find_msg = string.Format("Find Module on slot {0}", slot);
+                        MessageBox.Show(find_msg);
                         break;
                     }
                 }
@@ -372,7 +372,7 @@ namespace i8012W_MagicScan_Block_Csharp
                         ShowStr += "CH_" + ch.ToString() + " " + HexData[ch, cnt].ToString("X") + " " + floatData[ch, cnt].ToString("00.000") + ",";
                     }
                 }
-                Data_list.Items.Add(string.Format(ShowStr));
+                Data_list.Items.Add(ShowStr);
                 Application.DoEvents();
             }
             Start_btn.Enabled = true;
@@ -446,7 +446,7 @@ namespace i8012W_MagicScan_Block_Csharp
         /// <returns></returns>
         private String GetAppPath()
         {
-            Int32 andIndex = 0;
+            Int32 lastIndex = 0;
             String path = "";
             StringBuilder sb = new StringBuilder(256);
             // A null module handle asks for the path of the running executable. A zero return
@@ -463,8 +463,8 @@ namespace i8012W_MagicScan_Block_Csharp
             // executable's folder with its trailing backslash.
             while (!path.EndsWith(@"\"))
             {
-                andIndex = path.Length - 1;
-                path = path.Remove(andIndex, 1);
+                lastIndex = path.Length - 1;
+                path = path.Remove(lastIndex, 1);
             }
             return path;
         }

@@ -419,7 +419,7 @@ namespace i8012W_MagicScan_Block_Csharp
 
         private void Form1_Load(object sender, System.EventArgs e)
         {
-            int num = 0;
+            int i = 0;
             this.Description_list.Items.Add("This demo tells the Magic Scan function.");
             this.Description_list.Items.Add("Please follow the below steps.");
             this.Description_list.Items.Add("1. Select slot");
@@ -446,25 +446,25 @@ namespace i8012W_MagicScan_Block_Csharp
             this.TrigStr[1] = "External Trigger";
             this.SourceStr[0] = "Trig-Output Pin";
             this.SourceStr[1] = "Other device";
-            for (num = 0; num < 9; num++)
+            for (i = 0; i < 9; i++)
             {
-                this.Slot_cbo.Items.Add(this.SlotStr[num]);
+                this.Slot_cbo.Items.Add(this.SlotStr[i]);
             }
-            for (num = 0; num < 2; num++)
+            for (i = 0; i < 2; i++)
             {
-                this.Range_cbo.Items.Add(this.RangeStr[num]);
+                this.Range_cbo.Items.Add(this.RangeStr[i]);
             }
-            for (num = 0; num < 8; num++)
+            for (i = 0; i < 8; i++)
             {
-                this.ChCnt_cbo.Items.Add(this.ChCntStr[num]);
+                this.ChCnt_cbo.Items.Add(this.ChCntStr[i]);
             }
-            for (num = 0; num < 2; num++)
+            for (i = 0; i < 2; i++)
             {
-                this.Trig_cbo.Items.Add(this.TrigStr[num]);
+                this.Trig_cbo.Items.Add(this.TrigStr[i]);
             }
-            for (num = 0; num < 2; num++)
+            for (i = 0; i < 2; i++)
             {
-                this.Source_cbo.Items.Add(this.SourceStr[num]);
+                this.Source_cbo.Items.Add(this.SourceStr[i]);
             }
             this.LibVer = pac8012WNet.pac8012W.LibVersion();
             // The library version is shown in hex, while the firmware version is shown in decimal.
@@ -475,26 +475,26 @@ namespace i8012W_MagicScan_Block_Csharp
 
         private void Slot_cbo_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            int num = 0;
-            short num2 = 0;
-            string text = "";
+            int err = 0;
+            short i = 0;
+            string find_msg = "";
             this.slot = this.Slot_cbo.SelectedIndex;
             // Index 8 is "Auto Search". Slots 0 to 7 are probed in order, and the first Init that
             // returns 0 wins.
             if (this.slot == 8)
             {
-                num2 = 0;
-                while (num2 < 8)
+                i = 0;
+                while (i < 8)
                 {
-                    num = pac8012WNet.pac8012W.Init((int)num2);
-                    if (num == 0)
+                    err = pac8012WNet.pac8012W.Init(i);
+                    if (err == 0)
                     {
-                        this.slot = (int)num2;
-                        text = string.Format("Find Module on slot {0}", this.slot);
-                        MessageBox.Show(text);
+                        this.slot = i;
+                        find_msg = string.Format("Find Module on slot {0}", this.slot);
+                        MessageBox.Show(find_msg);
                         break;
                     }
-                    num2 += 1;
+                    i += 1;
                 }
                 // slot still equal to 8 means no slot answered Init with 0.
                 if (this.slot == 8)
@@ -505,8 +505,8 @@ namespace i8012W_MagicScan_Block_Csharp
             }
             else
             {
-                num = pac8012WNet.pac8012W.Init(this.slot);
-                if (num != 0)
+                err = pac8012WNet.pac8012W.Init(this.slot);
+                if (err != 0)
                 {
                     MessageBox.Show("Cmt not find Module");
                     return;
@@ -602,7 +602,7 @@ namespace i8012W_MagicScan_Block_Csharp
 
         private void Start_btn_Click(object sender, System.EventArgs e)
         {
-            int num = 0;
+            int err = 0;
             // Empty, non-numeric or negative text is refused, and so is a missing channel count,
             // which Show_AI divides by, before the scan is started.
             if (!uint.TryParse(this.Target_Count_txt.Text, out this.target_count))
@@ -616,7 +616,7 @@ namespace i8012W_MagicScan_Block_Csharp
                 return;
             }
             // RawData is sized to exactly target_count before ReadFIFOBlock fills it.
-            this.RawData = new short[(long)((ulong)this.target_count)];
+            this.RawData = new short[this.target_count];
             pac8012WNet.pac8012W.StartMagicScan(this.slot);
             // The trigger output is enabled only for external trigger fed from the Trig-Output
             // pin, and only after StartMagicScan has run.
@@ -624,7 +624,7 @@ namespace i8012W_MagicScan_Block_Csharp
             {
                 pac8012WNet.pac8012W.EnableTrigOut(this.slot);
             }
-            num = pac8012WNet.pac8012W.ReadFIFOBlock(this.slot, this.RawData, this.target_count, ref this.read_count);
+            err = pac8012WNet.pac8012W.ReadFIFOBlock(this.slot, this.RawData, this.target_count, ref this.read_count);
             // StopMagicScan and DisableTrigOut run for every return value. A return of -2 is
             // reported as a full FIFO, and Show_AI runs only on 0.
             pac8012WNet.pac8012W.StopMagicScan(this.slot);
@@ -632,12 +632,12 @@ namespace i8012W_MagicScan_Block_Csharp
             {
                 pac8012WNet.pac8012W.DisableTrigOut(this.slot);
             }
-            if (num == -2)
+            if (err == -2)
             {
                 MessageBox.Show("FIFO Full! Please use a lower rate and try again.");
                 return;
             }
-            if (num != 0)
+            if (err != 0)
             {
                 MessageBox.Show("Read FIFO failed! Please check the settings and try again.");
                 return;
@@ -647,84 +647,80 @@ namespace i8012W_MagicScan_Block_Csharp
 
         private void Show_AI()
         {
-            int num = 0;
-            uint num2 = 0u;
-            string text = "";
+            int ch = 0;
+            uint cnt = 0u;
+            string ShowStr = "";
             // DataCount is the number of rows, rounded up so a partial last row is kept. For
             // example, target_count 10 and chcnt 3 give 10 / 3 = 3 with remainder 1, so 4 rows.
             // chcnt is at least 1 here, as Start_btn_Click refuses to start without it.
-            if ((ulong)this.target_count % (ulong)((long)this.chcnt) != 0UL)
+            if (this.target_count % this.chcnt != 0)
             {
-                this.DataCount = (uint)((ulong)this.target_count / (ulong)((long)this.chcnt) + 1UL);
+                this.DataCount = (uint)(this.target_count / this.chcnt + 1);
             }
             else
             {
-                this.DataCount = (uint)((ulong)this.target_count / (ulong)((long)this.chcnt));
+                this.DataCount = (uint)(this.target_count / this.chcnt);
             }
             // Both arrays are reallocated for every run at chcnt x DataCount. Save_btn_Click
             // therefore writes only the most recent run.
-            this.HexData = new short[this.chcnt, (long)((ulong)this.DataCount)];
-            this.floatData = new float[this.chcnt, (long)((ulong)this.DataCount)];
+            this.HexData = new short[this.chcnt, this.DataCount];
+            this.floatData = new float[this.chcnt, this.DataCount];
             // Start and the channel count stay disabled while the rows are built, as DoEvents
             // below lets their handlers run and both would replace the arrays and counts in use.
             this.Start_btn.Enabled = false;
             this.ChCnt_cbo.Enabled = false;
-            num2 = 0u;
-            while (num2 < this.DataCount)
+            cnt = 0u;
+            while (cnt < this.DataCount)
             {
-                num = 0;
-                while (num < this.chcnt)
+                ch = 0;
+                while (ch < this.chcnt)
                 {
                     // RawData is interleaved by channel, so sample index = row * chcnt + channel.
                     // In the 10-sample, 3-channel case, index 9 is row 3, CH_0. CH_1 and CH_2 of
                     // that row fall past target_count and are zero-filled.
-                    if ((ulong)(num2 * (uint)this.chcnt + (uint)num) < (ulong)this.target_count)
+                    if (cnt * this.chcnt + ch < this.target_count)
                     {
-                        pac8012WNet.pac8012W.CalibrationHEX(this.slot, num, this.range, this.RawData[(long)((ulong)(num2 * (uint)this.chcnt + (uint)num))], ref this.HexData[(long)num, (long)((ulong)num2)]);
-                        pac8012WNet.pac8012W.CalibrationFloat(this.slot, num, this.range, this.RawData[(long)((ulong)(num2 * (uint)this.chcnt + (uint)num))], ref this.floatData[(long)num, (long)((ulong)num2)]);
+                        pac8012WNet.pac8012W.CalibrationHEX(this.slot, ch, this.range, this.RawData[cnt * this.chcnt + ch], ref this.HexData[ch, cnt]);
+                        pac8012WNet.pac8012W.CalibrationFloat(this.slot, ch, this.range, this.RawData[cnt * this.chcnt + ch], ref this.floatData[ch, cnt]);
                     }
                     else
                     {
-                        this.HexData[(long)num, (long)((ulong)num2)] = 0;
-                        this.floatData[(long)num, (long)((ulong)num2)] = 0f;
+                        this.HexData[ch, cnt] = 0;
+                        this.floatData[ch, cnt] = 0f;
                     }
                     // DoEvents lets the form process messages, including clicks, while calibration
                     // runs.
                     Application.DoEvents();
-                    num++;
+                    ch++;
                 }
-                num2 += 1u;
+                cnt += 1u;
             }
-            num2 = 0u;
-            string text2;
-            while ((ulong)num2 < (ulong)this.DataCount)
+            cnt = 0u;
+            while (cnt < this.DataCount)
             {
                 // "000" pads the row index to three digits. For example, row 7 prints as "[007]",
                 // while 1234 prints in full.
-                text = "[" + num2.ToString("000") + "] ";
-                num = 0;
-                while (num < this.chcnt)
+                ShowStr = "[" + cnt.ToString("000") + "] ";
+                ch = 0;
+                while (ch < this.chcnt)
                 {
-                    // num is always below chcnt here, so this tests for the last channel, which
+                    // ch is always below chcnt here, so this tests for the last channel, which
                     // gets no trailing comma.
-                    if (num % this.chcnt == this.chcnt - 1)
+                    if (ch % this.chcnt == this.chcnt - 1)
                     {
-                        text2 = text;
                         // "00.000" pads to two integer digits and three decimals. For example,
                         // -3.5 prints as "-03.500".
-                        text = text2 + "CH_" + num.ToString() + " " + this.HexData[(long)num, (long)((ulong)num2)].ToString("X") + " " + this.floatData[(long)num, (long)((ulong)num2)].ToString("00.000");
+                        ShowStr += "CH_" + ch.ToString() + " " + this.HexData[ch, cnt].ToString("X") + " " + this.floatData[ch, cnt].ToString("00.000");
                     }
                     else
                     {
-                        text2 = text;
-                        text = text2 + "CH_" + num.ToString() + " " + this.HexData[(long)num, (long)((ulong)num2)].ToString("X") + " " + this.floatData[(long)num, (long)((ulong)num2)].ToString("00.000") + ",";
+                        ShowStr += "CH_" + ch.ToString() + " " + this.HexData[ch, cnt].ToString("X") + " " + this.floatData[ch, cnt].ToString("00.000") + ",";
                     }
-                    num++;
+                    ch++;
                 }
-                // text contains no braces, so Format returns it unchanged.
-                this.Data_list.Items.Add(string.Format(text, new object[0]));
+                this.Data_list.Items.Add(ShowStr);
                 Application.DoEvents();
-                num2 += 1u;
+                cnt += 1u;
             }
             this.Start_btn.Enabled = true;
             this.ChCnt_cbo.Enabled = true;
@@ -747,64 +743,64 @@ namespace i8012W_MagicScan_Block_Csharp
 
         private void Save_btn_Click(object sender, System.EventArgs e)
         {
-            int num = 0;
-            uint num2 = 0u;
+            int ch = 0;
+            uint cnt = 0u;
             // The file is overwritten on every save. If GetAppPath returns empty, the path becomes
             // "\SampleData.txt", which is rooted at the current drive.
-            string text = this.GetAppPath() + "\\SampleData.txt";
-            string text2 = string.Empty;
+            string path = this.GetAppPath() + "\\SampleData.txt";
+            string WriteString = string.Empty;
             // The channel count of the arrays that Show_AI built, as chcnt may have been changed
             // since.
             int data_chcnt = this.HexData.GetLength(0);
-            this.Description_list.Items.Add(text);
+            this.Description_list.Items.Add(path);
             // Encoding.Default is the system ANSI code page.
-            StreamWriter streamWriter = new StreamWriter(text, false, Encoding.Default);
-            streamWriter.WriteLine("HEX Format");
-            num2 = 0u;
-            while ((ulong)num2 < (ulong)this.DataCount)
+            StreamWriter sw = new StreamWriter(path, false, Encoding.Default);
+            sw.WriteLine("HEX Format");
+            cnt = 0u;
+            while (cnt < this.DataCount)
             {
-                text2 = string.Empty;
-                num = 0;
-                while (num < data_chcnt)
+                WriteString = string.Empty;
+                ch = 0;
+                while (ch < data_chcnt)
                 {
                     // The last column has no separator. Hex values are joined with ", " and floats
                     // with ",".
-                    if (num % data_chcnt == data_chcnt - 1)
+                    if (ch % data_chcnt == data_chcnt - 1)
                     {
-                        text2 += this.HexData[(long)num, (long)((ulong)num2)].ToString("X");
+                        WriteString += this.HexData[ch, cnt].ToString("X");
                     }
                     else
                     {
-                        text2 = text2 + this.HexData[(long)num, (long)((ulong)num2)].ToString("X") + ", ";
+                        WriteString = WriteString + this.HexData[ch, cnt].ToString("X") + ", ";
                     }
-                    num++;
+                    ch++;
                 }
-                streamWriter.WriteLine(text2);
-                num2 += 1u;
+                sw.WriteLine(WriteString);
+                cnt += 1u;
             }
-            streamWriter.WriteLine("Float Format");
-            num2 = 0u;
-            while ((ulong)num2 < (ulong)this.DataCount)
+            sw.WriteLine("Float Format");
+            cnt = 0u;
+            while (cnt < this.DataCount)
             {
-                text2 = string.Empty;
-                num = 0;
-                while (num < data_chcnt)
+                WriteString = string.Empty;
+                ch = 0;
+                while (ch < data_chcnt)
                 {
-                    if (num % data_chcnt == data_chcnt - 1)
+                    if (ch % data_chcnt == data_chcnt - 1)
                     {
-                        text2 += this.floatData[(long)num, (long)((ulong)num2)].ToString("00.000");
+                        WriteString += this.floatData[ch, cnt].ToString("00.000");
                     }
                     else
                     {
-                        text2 = text2 + this.floatData[(long)num, (long)((ulong)num2)].ToString("00.000") + ",";
+                        WriteString = WriteString + this.floatData[ch, cnt].ToString("00.000") + ",";
                     }
-                    num++;
+                    ch++;
                 }
-                streamWriter.WriteLine(text2);
-                num2 += 1u;
+                sw.WriteLine(WriteString);
+                cnt += 1u;
             }
-            streamWriter.Flush();
-            streamWriter.Close();
+            sw.Flush();
+            sw.Close();
         }
 
         /// <summary>
@@ -816,22 +812,22 @@ namespace i8012W_MagicScan_Block_Csharp
 
         private string GetAppPath()
         {
-            int num = 0;
-            string text = "";
-            StringBuilder stringBuilder = new StringBuilder(256);
-            if (i8012_MagicScan_Block.GetModuleFileName(IntPtr.Zero, stringBuilder, stringBuilder.Capacity) <= 0U)
+            int lastIndex = 0;
+            string path = "";
+            StringBuilder sb = new StringBuilder(256);
+            if (GetModuleFileName(IntPtr.Zero, sb, sb.Capacity) <= 0U)
             {
                 return string.Empty;
             }
-            text = stringBuilder.ToString();
+            path = sb.ToString();
             // Characters are removed from the end until the last backslash, which is kept so a
             // file name can be appended directly.
-            while (!text.EndsWith("\\"))
+            while (!path.EndsWith("\\"))
             {
-                num = text.Length - 1;
-                text = text.Remove(num, 1);
+                lastIndex = path.Length - 1;
+                path = path.Remove(lastIndex, 1);
             }
-            return text;
+            return path;
         }
     }
 }
