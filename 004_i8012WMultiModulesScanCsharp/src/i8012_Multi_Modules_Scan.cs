@@ -207,14 +207,14 @@ namespace i8012W_Multi_Modules_Scan_Csharp
         private void Search_btn_Click(object sender, EventArgs e)
         {
             int n = 0;
-            int bufflag = 0;
+            int ret = 0;
             // Every slot is counted again below.
             slotcnt = 0;
             for (n = 0; n < 8; n++)
             {
                 slotarr[n] = -1;
-                bufflag = pac8012W.Init(n);
-                if (bufflag == 0)
+                ret = pac8012W.Init(n);
+                if (ret == 0)
                 {
                     slotarr[n] = 1;
                     slotcnt++;
@@ -255,14 +255,14 @@ namespace i8012W_Multi_Modules_Scan_Csharp
 
         private void INIT_CheckBoxChecked(object sender, EventArgs e)
         {
-            int bufflag = 0;
+            int ret = 0;
             int n = 0;
             // Tag holds the slot number 0 to 7, set in the designer for each checkbox.
             n = int.Parse(((CheckBox)sender).Tag.ToString());
             if (((CheckBox)sender).Checked)
             {
-                bufflag = pac8012W.Init(n);
-                if (bufflag == 0)
+                ret = pac8012W.Init(n);
+                if (ret == 0)
                 {
                     slotarr[n] = 1;
                     slotcnt++;
@@ -443,7 +443,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
         private void Set_btn_Click(object sender, EventArgs e)
         {
             int n = 0;
-            uint buffsig = 0;
+            uint real_rate = 0;
             // Empty or non-numeric text is refused. The designer default "0" parses. The same
             // rate goes to every enabled slot, whatever the source type.
             if (!uint.TryParse(Sample_Rate_txt.Text, out sample_rate))
@@ -457,7 +457,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                 {
                     // Only slots marked present are configured. rangearr and chcntarr hold
                     // whatever was last chosen, or 0 if nothing was.
-                    pac8012W.ConfigMagicScan(n, rangearr[n], chcntarr[n], trigmode, sample_rate, ref buffsig);
+                    pac8012W.ConfigMagicScan(n, rangearr[n], chcntarr[n], trigmode, sample_rate, ref real_rate);
                 }
             }
             if (ext_source == 0)
@@ -475,9 +475,8 @@ namespace i8012W_Multi_Modules_Scan_Csharp
         {
             int n = 0;
             int k = 0;
-            int slotsig = 0;
-            uint buffcount = 0;
-            slotsig = 0;
+            int running_slots = 0;
+            uint loopcnt = 0;
             // Every enabled slot needs a channel count, which the sizes below divide by, and a
             // numeric target before any scan is started.
             for (n = 0; n < 8; n++)
@@ -498,10 +497,10 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                     {
                         // Pads the buffer up to whole rows so every channel gets the same number
                         // of samples. Example: target 10 with 3 channels gives 10 % 3 = 1, so
-                        // buffcount = 4 and RawData holds 12 entries. The last two are never
+                        // loopcnt = 4 and RawData holds 12 entries. The last two are never
                         // filled by the reader and stay 0, but Show_AI still reads them.
-                        buffcount = (uint)((targetarr[n] / chcntarr[n]) + 1);
-                        RawData[n] = new Int16[buffcount * chcntarr[n]];
+                        loopcnt = (uint)((targetarr[n] / chcntarr[n]) + 1);
+                        RawData[n] = new Int16[loopcnt * chcntarr[n]];
                     }
                     else
                     {
@@ -573,7 +572,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                     // Bit n marks a slot whose reader is still running. Example: slots 0 and 2
                     // give 0b101 = 5. The wait loop below clears each bit and finishes when the
                     // mask reaches 0.
-                    slotsig += 1 << n;
+                    running_slots += 1 << n;
                 }
             }
             if (ext_source == 0)
@@ -594,10 +593,10 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                     // reached, -2 means a FIFO error.
                     if ((slotarr[n] == 1) && (threadstatusarr[n] != 1))
                     {
-                        slotsig &= ~(1 << n);
+                        running_slots &= ~(1 << n);
                     }
                 }
-                if (slotsig == 0)
+                if (running_slots == 0)
                 {
                     flag = false;
                     // Only the master's trigger output enabled above is disabled.
@@ -631,7 +630,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
 
         private void Read_Data_slot0()
         {
-            int i = 0;
+            int ret = 0;
             int n = 0;
             int k = 0;
             Int16[] ReadData = new Int16[2100];
@@ -650,17 +649,17 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                 // Asks only for the samples still missing (target minus collected). Count returns
                 // how many were placed in ReadData. Return values other than 0 and -2 just retry
                 // on the next pass.
-                i = pac8012W.ReadFIFONonBlock(n, ReadData, targetarr[n] - totalcount[n], ref Count);
+                ret = pac8012W.ReadFIFONonBlock(n, ReadData, targetarr[n] - totalcount[n], ref Count);
                 // A FIFO error stops this module's scan and leaves totalcount short of the target.
                 // Show_AI reports that as a full FIFO.
-                if (i == -2)
+                if (ret == -2)
                 {
                     pac8012W.StopMagicScan(n);
                     threadstatusarr[n] = -2;
                     Thread_flag[n] = false;
                     return;
                 }
-                else if (i == 0)
+                else if (ret == 0)
                 {
                     for (k = 0; k < Count; k++)
                     {
@@ -685,7 +684,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
 
         private void Read_Data_slot1()
         {
-            int i = 0;
+            int ret = 0;
             int n = 0;
             int k = 0;
             Int16[] ReadData = new Int16[2100];
@@ -699,15 +698,15 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                 {
                     return;
                 }
-                i = pac8012W.ReadFIFONonBlock(n, ReadData, targetarr[n] - totalcount[n], ref Count);
-                if (i == -2)
+                ret = pac8012W.ReadFIFONonBlock(n, ReadData, targetarr[n] - totalcount[n], ref Count);
+                if (ret == -2)
                 {
                     pac8012W.StopMagicScan(n);
                     threadstatusarr[n] = -2;
                     Thread_flag[n] = false;
                     return;
                 }
-                else if (i == 0)
+                else if (ret == 0)
                 {
                     for (k = 0; k < Count; k++)
                     {
@@ -728,7 +727,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
 
         private void Read_Data_slot2()
         {
-            int i = 0;
+            int ret = 0;
             int n = 0;
             int k = 0;
             Int16[] ReadData = new Int16[2100];
@@ -742,15 +741,15 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                 {
                     return;
                 }
-                i = pac8012W.ReadFIFONonBlock(n, ReadData, targetarr[n] - totalcount[n], ref Count);
-                if (i == -2)
+                ret = pac8012W.ReadFIFONonBlock(n, ReadData, targetarr[n] - totalcount[n], ref Count);
+                if (ret == -2)
                 {
                     pac8012W.StopMagicScan(n);
                     threadstatusarr[n] = -2;
                     Thread_flag[n] = false;
                     return;
                 }
-                else if (i == 0)
+                else if (ret == 0)
                 {
                     for (k = 0; k < Count; k++)
                     {
@@ -771,7 +770,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
 
         private void Read_Data_slot3()
         {
-            int i = 0;
+            int ret = 0;
             int n = 0;
             int k = 0;
             Int16[] ReadData = new Int16[2100];
@@ -785,15 +784,15 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                 {
                     return;
                 }
-                i = pac8012W.ReadFIFONonBlock(n, ReadData, targetarr[n] - totalcount[n], ref Count);
-                if (i == -2)
+                ret = pac8012W.ReadFIFONonBlock(n, ReadData, targetarr[n] - totalcount[n], ref Count);
+                if (ret == -2)
                 {
                     pac8012W.StopMagicScan(n);
                     threadstatusarr[n] = -2;
                     Thread_flag[n] = false;
                     return;
                 }
-                else if (i == 0)
+                else if (ret == 0)
                 {
                     for (k = 0; k < Count; k++)
                     {
@@ -814,7 +813,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
 
         private void Read_Data_slot4()
         {
-            int i = 0;
+            int ret = 0;
             int n = 0;
             int k = 0;
             Int16[] ReadData = new Int16[2100];
@@ -828,15 +827,15 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                 {
                     return;
                 }
-                i = pac8012W.ReadFIFONonBlock(n, ReadData, targetarr[n] - totalcount[n], ref Count);
-                if (i == -2)
+                ret = pac8012W.ReadFIFONonBlock(n, ReadData, targetarr[n] - totalcount[n], ref Count);
+                if (ret == -2)
                 {
                     pac8012W.StopMagicScan(n);
                     threadstatusarr[n] = -2;
                     Thread_flag[n] = false;
                     return;
                 }
-                else if (i == 0)
+                else if (ret == 0)
                 {
                     for (k = 0; k < Count; k++)
                     {
@@ -857,7 +856,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
 
         private void Read_Data_slot5()
         {
-            int i = 0;
+            int ret = 0;
             int n = 0;
             int k = 0;
             Int16[] ReadData = new Int16[2100];
@@ -871,15 +870,15 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                 {
                     return;
                 }
-                i = pac8012W.ReadFIFONonBlock(n, ReadData, targetarr[n] - totalcount[n], ref Count);
-                if (i == -2)
+                ret = pac8012W.ReadFIFONonBlock(n, ReadData, targetarr[n] - totalcount[n], ref Count);
+                if (ret == -2)
                 {
                     pac8012W.StopMagicScan(n);
                     threadstatusarr[n] = -2;
                     Thread_flag[n] = false;
                     return;
                 }
-                else if (i == 0)
+                else if (ret == 0)
                 {
                     for (k = 0; k < Count; k++)
                     {
@@ -900,7 +899,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
 
         private void Read_Data_slot6()
         {
-            int i = 0;
+            int ret = 0;
             int n = 0;
             int k = 0;
             Int16[] ReadData = new Int16[2100];
@@ -914,15 +913,15 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                 {
                     return;
                 }
-                i = pac8012W.ReadFIFONonBlock(n, ReadData, targetarr[n] - totalcount[n], ref Count);
-                if (i == -2)
+                ret = pac8012W.ReadFIFONonBlock(n, ReadData, targetarr[n] - totalcount[n], ref Count);
+                if (ret == -2)
                 {
                     pac8012W.StopMagicScan(n);
                     threadstatusarr[n] = -2;
                     Thread_flag[n] = false;
                     return;
                 }
-                else if (i == 0)
+                else if (ret == 0)
                 {
                     for (k = 0; k < Count; k++)
                     {
@@ -943,7 +942,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
 
         private void Read_Data_slot7()
         {
-            int i = 0;
+            int ret = 0;
             int n = 0;
             int k = 0;
             Int16[] ReadData = new Int16[2100];
@@ -957,15 +956,15 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                 {
                     return;
                 }
-                i = pac8012W.ReadFIFONonBlock(n, ReadData, targetarr[n] - totalcount[n], ref Count);
-                if (i == -2)
+                ret = pac8012W.ReadFIFONonBlock(n, ReadData, targetarr[n] - totalcount[n], ref Count);
+                if (ret == -2)
                 {
                     pac8012W.StopMagicScan(n);
                     threadstatusarr[n] = -2;
                     Thread_flag[n] = false;
                     return;
                 }
-                else if (i == 0)
+                else if (ret == 0)
                 {
                     for (k = 0; k < Count; k++)
                     {
@@ -988,7 +987,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             int ch = 0;
             int n = 0;
             uint indexcnt = 0;
-            string buff = "";
+            string ShowStr = "";
             uint displaycnt = 0;
             string msg = "";
             for (n = 0; n < 8; n++)
@@ -1028,7 +1027,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                         }
                         for (indexcnt = 0; indexcnt < displaycnt; indexcnt++)
                         {
-                            buff = "[" + indexcnt.ToString("0000") + "] ";
+                            ShowStr = "[" + indexcnt.ToString("0000") + "] ";
                             for (ch = 0; ch < chcntarr[n]; ch++)
                             {
                                 // Because ch is always below the channel count, this is true only
@@ -1037,14 +1036,14 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                                 {
                                     // "X" prints an Int16 in two's complement, so -1 shows as
                                     // FFFF. "00.000" pads the voltage, so -3.2 shows as -03.200.
-                                    buff += "CH_" + ch.ToString() + " " + HexData[n][ch][indexcnt].ToString("X") + " " + floatData[n][ch][indexcnt].ToString("00.000");
+                                    ShowStr += "CH_" + ch.ToString() + " " + HexData[n][ch][indexcnt].ToString("X") + " " + floatData[n][ch][indexcnt].ToString("00.000");
                                 }
                                 else
                                 {
-                                    buff += "CH_" + ch.ToString() + " " + HexData[n][ch][indexcnt].ToString("X") + " " + floatData[n][ch][indexcnt].ToString("00.000") + ", ";
+                                    ShowStr += "CH_" + ch.ToString() + " " + HexData[n][ch][indexcnt].ToString("X") + " " + floatData[n][ch][indexcnt].ToString("00.000") + ", ";
                                 }
                             }
-                            Data_list.Items.Add(String.Format(buff));
+                            Data_list.Items.Add(ShowStr);
                             Application.DoEvents();
                         }
                     }
@@ -1057,67 +1056,67 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             int ch = 0;
             int n = 0;
             uint indexcnt = 0;
-            string buff = GetAppPath() + @"\SampleData.txt";
-            string msg = string.Empty;
-            Description_list.Items.Add(buff);
+            string FilePath = GetAppPath() + @"\SampleData.txt";
+            string wStr = string.Empty;
+            Description_list.Items.Add(FilePath);
             // Opens with append set to false, so each save replaces the previous SampleData.txt.
-            StreamWriter OpenFile = new StreamWriter(buff, false, Encoding.Default);
-            OpenFile.WriteLine("HEX Format");
+            StreamWriter sw = new StreamWriter(FilePath, false, Encoding.Default);
+            sw.WriteLine("HEX Format");
             for (n = 0; n < 8; n++)
             {
                 // A slot that no Start has scanned yet has no data to write.
                 if (slotarr[n] == 1 && HexData[n] != null)
                 {
-                    OpenFile.WriteLine("slot " + n.ToString());
+                    sw.WriteLine("slot " + n.ToString());
                     // Integer division here drops a partial last row. With 10 samples on 3
                     // channels the file gets 3 rows while the list shows 4. The arrays come from
                     // the last Start, so a Start must have run for every slot enabled now.
                     for (indexcnt = 0; indexcnt < (targetarr[n] / chcntarr[n]); indexcnt++)
                     {
-                        msg = string.Empty;
+                        wStr = string.Empty;
                         for (ch = 0; ch < chcntarr[n]; ch++)
                         {
                             if (ch % chcntarr[n] == (chcntarr[n] - 1))
                             {
-                                msg += HexData[n][ch][indexcnt].ToString("X");
+                                wStr += HexData[n][ch][indexcnt].ToString("X");
                             }
                             else
                             {
-                                msg += HexData[n][ch][indexcnt].ToString("X") + ", ";
+                                wStr += HexData[n][ch][indexcnt].ToString("X") + ", ";
                             }
                         }
-                        OpenFile.WriteLine(msg);
+                        sw.WriteLine(wStr);
                     }
                 }
             }
-            OpenFile.WriteLine("Float Format");
+            sw.WriteLine("Float Format");
             for (n = 0; n < 8; n++)
             {
                 if (slotarr[n] == 1 && HexData[n] != null)
                 {
-                    OpenFile.WriteLine("slot " + n.ToString());
+                    sw.WriteLine("slot " + n.ToString());
                     for (indexcnt = 0; indexcnt < (targetarr[n] / chcntarr[n]); indexcnt++)
                     {
-                        msg = string.Empty;
+                        wStr = string.Empty;
                         for (ch = 0; ch < chcntarr[n]; ch++)
                         {
                             if (ch % chcntarr[n] == (chcntarr[n] - 1))
                             {
-                                msg += floatData[n][ch][indexcnt].ToString("00.000");
+                                wStr += floatData[n][ch][indexcnt].ToString("00.000");
                             }
                             else
                             {
                                 // Float values are separated by "," alone, while hex values use ",
                                 // ".
-                                msg += floatData[n][ch][indexcnt].ToString("00.000") + ",";
+                                wStr += floatData[n][ch][indexcnt].ToString("00.000") + ",";
                             }
                         }
-                        OpenFile.WriteLine(msg);
+                        sw.WriteLine(wStr);
                     }
                 }
             }
-            OpenFile.Flush();
-            OpenFile.Close();
+            sw.Flush();
+            sw.Close();
         }
         private string GetAppPath()
         {
