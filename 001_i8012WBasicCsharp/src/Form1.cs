@@ -85,7 +85,7 @@ namespace i8012W_Basic_Csharp
                 {
                     // Init returning 0 means the module answered; the lowest slot that answers is
                     // used.
-                    res = (int)pac8012W.Init(i);
+                    res = pac8012W.Init(i);
                     if (res == 0)
                     {
                         slot = i;
@@ -107,7 +107,7 @@ namespace i8012W_Basic_Csharp
             else 
             { 
                 // Initialize i-8012W and check communication status
-                res = (int)pac8012W.Init(slot);
+                res = pac8012W.Init(slot);
                 if (res != 0)
                 {
                     slot = last_slot;
