@@ -165,18 +165,18 @@ namespace i8012W_Basic_Csharp
 
         private void btnAIHex_Click(object sender, EventArgs e)
         {
-		  TextBox[] TextBox_lab = new TextBox[8];    
+		  TextBox[] AI_txt = new TextBox[8];    
           short    channel = 0; 
 	      float    AI_Data = 0;    
           
-          TextBox_lab[0] =AI0_txt;
-          TextBox_lab[1] =AI1_txt;
-          TextBox_lab[2] =AI2_txt;
-          TextBox_lab[3] =AI3_txt;
-          TextBox_lab[4] =AI4_txt;
-          TextBox_lab[5] =AI5_txt;
-          TextBox_lab[6] =AI6_txt;
-          TextBox_lab[7] =AI7_txt; 
+          AI_txt[0] =AI0_txt;
+          AI_txt[1] =AI1_txt;
+          AI_txt[2] =AI2_txt;
+          AI_txt[3] =AI3_txt;
+          AI_txt[4] =AI4_txt;
+          AI_txt[5] =AI5_txt;
+          AI_txt[6] =AI6_txt;
+          AI_txt[7] =AI7_txt; 
             
           if (range == -1)
           {
@@ -187,7 +187,7 @@ namespace i8012W_Basic_Csharp
           for (channel = 0; channel < 8; channel++)  
           {
               pac8012W.ReadAI(slot, channel, range, ref AI_Data);                 
-              TextBox_lab[channel].Text = Convert.ToString(AI_Data);              
+              AI_txt[channel].Text = Convert.ToString(AI_Data);              
               Application.DoEvents();         
           }
         }
