@@ -689,7 +689,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             int slot = 0;
             int i = 0;
             short[] temp_Data = new short[2100];
-            short remaincount = 0;
+            short readcount = 0;
 
             totalcount[slot] = 0x00;
             while (true)
@@ -698,9 +698,9 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                 {
 
                     // Each read asks only for the samples still missing, targetarr minus
-                    // totalcount. remaincount comes back as the number actually copied into
+                    // totalcount. readcount comes back as the number actually copied into
                     // temp_Data.
-                    ret = pac8012W.ReadFIFONonBlock(slot, temp_Data, targetarr[slot] - totalcount[slot], ref remaincount);
+                    ret = pac8012W.ReadFIFONonBlock(slot, temp_Data, targetarr[slot] - totalcount[slot], ref readcount);
                     // On -2 the slot's scan is stopped and the loop exits short of the target.
                     // Show_AI then sees totalcount below targetarr and shows the FIFO-full message
                     // instead of data.
@@ -714,14 +714,14 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                     }
                     else if (ret == 0)
                     {
-                        for (i = 0; i < remaincount; i++)
+                        for (i = 0; i < readcount; i++)
                         {
                             // New samples are appended after the ones already collected, so
                             // RawData fills in arrival order.
                             RawData[slot][i + totalcount[slot]] = temp_Data[i];
                         }
 
-                        totalcount[slot] = totalcount[slot] + (uint)remaincount;
+                        totalcount[slot] = totalcount[slot] + (uint)readcount;
                         // The count can overshoot only within the rounded-up buffer. Reaching it
                         // stops the card's scan before the worker reports 0.
                         if (totalcount[slot] >= targetarr[slot])
@@ -747,7 +747,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             int slot = 1;
             int i = 0;
             short[] temp_Data = new short[2100];
-            short remaincount = 0;
+            short readcount = 0;
 
             totalcount[slot] = 0x00;
             while (true)
@@ -755,7 +755,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                 if (Thread_flag[slot] == true)
                 {
 
-                    ret = pac8012W.ReadFIFONonBlock(slot, temp_Data, targetarr[slot] - totalcount[slot], ref remaincount);
+                    ret = pac8012W.ReadFIFONonBlock(slot, temp_Data, targetarr[slot] - totalcount[slot], ref readcount);
                     if (ret == -2)
                     {
                         pac8012W.StopMagicScan(slot);
@@ -766,12 +766,12 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                     }
                     else if (ret == 0)
                     {
-                        for (i = 0; i < remaincount; i++)
+                        for (i = 0; i < readcount; i++)
                         {
                             RawData[slot][i + totalcount[slot]] = temp_Data[i];
                         }
 
-                        totalcount[slot] = totalcount[slot] + (uint)remaincount;
+                        totalcount[slot] = totalcount[slot] + (uint)readcount;
                         if (totalcount[slot] >= targetarr[slot])
                         {
                             pac8012W.StopMagicScan(slot);
@@ -795,7 +795,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             int slot = 2;
             int i = 0;
             short[] temp_Data = new short[2100];
-            short remaincount = 0;
+            short readcount = 0;
 
             totalcount[slot] = 0x00;
             while (true)
@@ -803,7 +803,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                 if (Thread_flag[slot] == true)
                 {
 
-                    ret = pac8012W.ReadFIFONonBlock(slot, temp_Data, targetarr[slot] - totalcount[slot], ref remaincount);
+                    ret = pac8012W.ReadFIFONonBlock(slot, temp_Data, targetarr[slot] - totalcount[slot], ref readcount);
                     if (ret == -2)
                     {
                         pac8012W.StopMagicScan(slot);
@@ -814,12 +814,12 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                     }
                     else if (ret == 0)
                     {
-                        for (i = 0; i < remaincount; i++)
+                        for (i = 0; i < readcount; i++)
                         {
                             RawData[slot][i + totalcount[slot]] = temp_Data[i];
                         }
 
-                        totalcount[slot] = totalcount[slot] + (uint)remaincount;
+                        totalcount[slot] = totalcount[slot] + (uint)readcount;
                         if (totalcount[slot] >= targetarr[slot])
                         {
                             pac8012W.StopMagicScan(slot);
@@ -843,7 +843,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             int slot = 3;
             int i = 0;
             short[] temp_Data = new short[2100];
-            short remaincount = 0;
+            short readcount = 0;
 
             totalcount[slot] = 0x00;
             while (true)
@@ -851,7 +851,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                 if (Thread_flag[slot] == true)
                 {
 
-                    ret = pac8012W.ReadFIFONonBlock(slot, temp_Data, targetarr[slot] - totalcount[slot], ref remaincount);
+                    ret = pac8012W.ReadFIFONonBlock(slot, temp_Data, targetarr[slot] - totalcount[slot], ref readcount);
                     if (ret == -2)
                     {
                         pac8012W.StopMagicScan(slot);
@@ -862,12 +862,12 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                     }
                     else if (ret == 0)
                     {
-                        for (i = 0; i < remaincount; i++)
+                        for (i = 0; i < readcount; i++)
                         {
                             RawData[slot][i + totalcount[slot]] = temp_Data[i];
                         }
 
-                        totalcount[slot] = totalcount[slot] + (uint)remaincount;
+                        totalcount[slot] = totalcount[slot] + (uint)readcount;
                         if (totalcount[slot] >= targetarr[slot])
                         {
                             pac8012W.StopMagicScan(slot);
@@ -891,7 +891,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             int slot = 4;
             int i = 0;
             short[] temp_Data = new short[2100];
-            short remaincount = 0;
+            short readcount = 0;
 
             totalcount[slot] = 0x00;
             while (true)
@@ -899,7 +899,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                 if (Thread_flag[slot] == true)
                 {
 
-                    ret = pac8012W.ReadFIFONonBlock(slot, temp_Data, targetarr[slot] - totalcount[slot], ref remaincount);
+                    ret = pac8012W.ReadFIFONonBlock(slot, temp_Data, targetarr[slot] - totalcount[slot], ref readcount);
                     if (ret == -2)
                     {
                         pac8012W.StopMagicScan(slot);
@@ -910,12 +910,12 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                     }
                     else if (ret == 0)
                     {
-                        for (i = 0; i < remaincount; i++)
+                        for (i = 0; i < readcount; i++)
                         {
                             RawData[slot][i + totalcount[slot]] = temp_Data[i];
                         }
 
-                        totalcount[slot] = totalcount[slot] + (uint)remaincount;
+                        totalcount[slot] = totalcount[slot] + (uint)readcount;
                         if (totalcount[slot] >= targetarr[slot])
                         {
                             pac8012W.StopMagicScan(slot);
@@ -939,7 +939,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             int slot = 5;
             int i = 0;
             short[] temp_Data = new short[2100];
-            short remaincount = 0;
+            short readcount = 0;
 
             totalcount[slot] = 0x00;
             while (true)
@@ -947,7 +947,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                 if (Thread_flag[slot] == true)
                 {
 
-                    ret = pac8012W.ReadFIFONonBlock(slot, temp_Data, targetarr[slot] - totalcount[slot], ref remaincount);
+                    ret = pac8012W.ReadFIFONonBlock(slot, temp_Data, targetarr[slot] - totalcount[slot], ref readcount);
                     if (ret == -2)
                     {
                         pac8012W.StopMagicScan(slot);
@@ -958,12 +958,12 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                     }
                     else if (ret == 0)
                     {
-                        for (i = 0; i < remaincount; i++)
+                        for (i = 0; i < readcount; i++)
                         {
                             RawData[slot][i + totalcount[slot]] = temp_Data[i];
                         }
 
-                        totalcount[slot] = totalcount[slot] + (uint)remaincount;
+                        totalcount[slot] = totalcount[slot] + (uint)readcount;
                         if (totalcount[slot] >= targetarr[slot])
                         {
                             pac8012W.StopMagicScan(slot);
@@ -987,7 +987,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             int slot = 6;
             int i = 0;
             short[] temp_Data = new short[2100];
-            short remaincount = 0;
+            short readcount = 0;
 
             totalcount[slot] = 0x00;
             while (true)
@@ -995,7 +995,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                 if (Thread_flag[slot] == true)
                 {
 
-                    ret = pac8012W.ReadFIFONonBlock(slot, temp_Data, targetarr[slot] - totalcount[slot], ref remaincount);
+                    ret = pac8012W.ReadFIFONonBlock(slot, temp_Data, targetarr[slot] - totalcount[slot], ref readcount);
                     if (ret == -2)
                     {
                         pac8012W.StopMagicScan(slot);
@@ -1006,12 +1006,12 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                     }
                     else if (ret == 0)
                     {
-                        for (i = 0; i < remaincount; i++)
+                        for (i = 0; i < readcount; i++)
                         {
                             RawData[slot][i + totalcount[slot]] = temp_Data[i];
                         }
 
-                        totalcount[slot] = totalcount[slot] + (uint)remaincount;
+                        totalcount[slot] = totalcount[slot] + (uint)readcount;
                         if (totalcount[slot] >= targetarr[slot])
                         {
                             pac8012W.StopMagicScan(slot);
@@ -1035,7 +1035,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
             int slot = 7;
             int i = 0;
             short[] temp_Data = new short[2100];
-            short remaincount = 0;
+            short readcount = 0;
 
             totalcount[slot] = 0x00;
             while (true)
@@ -1043,7 +1043,7 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                 if (Thread_flag[slot] == true)
                 {
 
-                    ret = pac8012W.ReadFIFONonBlock(slot, temp_Data, targetarr[slot] - totalcount[slot], ref remaincount);
+                    ret = pac8012W.ReadFIFONonBlock(slot, temp_Data, targetarr[slot] - totalcount[slot], ref readcount);
                     if (ret == -2)
                     {
                         pac8012W.StopMagicScan(slot);
@@ -1054,12 +1054,12 @@ namespace i8012W_Multi_Modules_Scan_Csharp
                     }
                     else if (ret == 0)
                     {
-                        for (i = 0; i < remaincount; i++)
+                        for (i = 0; i < readcount; i++)
                         {
                             RawData[slot][i + totalcount[slot]] = temp_Data[i];
                         }
 
-                        totalcount[slot] = totalcount[slot] + (uint)remaincount;
+                        totalcount[slot] = totalcount[slot] + (uint)readcount;
                         if (totalcount[slot] >= targetarr[slot])
                         {
                             pac8012W.StopMagicScan(slot);
